@@ -33,6 +33,7 @@ namespace ZalveNo
         {            
             public static string WEscribanoRegistroSQL;
             public static string WBaseMG;
+            public static string LorlaLio { get { return WBaseMG; } }
             public static string WDocAsuntos;
             public static string WDocMG;
             public static string WPDF;

@@ -152,7 +152,7 @@ namespace ZalveNo.CapaCertificacion {
     }
     /// <summary>
     /// Builds one menu item per register row, in ascending register order, under each of Consulta,
-    /// CajaCert, BFoliosF and BFoliosA. Each item is named "A" plus the register code so the click
+    /// CajaCert, BFoliosF, BFoliosA and Parametros. Each item is named "A" plus the register code so the click
     /// handlers can recover the code from the name.
     /// </summary>
     private void Cargo_BRegistros() {
@@ -193,6 +193,7 @@ namespace ZalveNo.CapaCertificacion {
           itemAFR.Text = "Registro N° " + objReader["C_REGISTRO"];
           itemAFR.Click += itemAREGISTROC_Click;
           BFoliosA.DropDownItems.Add(itemAFR);
+          Parametros.DropDownItems.Add(new ToolStripMenuItem("Registro N° " + objReader["C_REGISTRO"], null, itemParametros_Click, "A" + objReader["C_REGISTRO"]));
         }
       // Consulta and CajaCert also get a "Completo" item named "A0". Its handlers pass 0 as the
       // register, which stands for all registers. The folio search menus get no such item.

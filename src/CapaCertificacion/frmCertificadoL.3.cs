@@ -8,9 +8,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.IO;
 using ZalveNo.CapaGestion;
-using ZalveNo.CapaMantenimiento;
-using ZalveNo.CapaLibroIntervenidos;
-using MKFA;
 
 namespace ZalveNo.CapaCertificacion
 {

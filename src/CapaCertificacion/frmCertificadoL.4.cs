@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 
-using AxWMPLib;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;

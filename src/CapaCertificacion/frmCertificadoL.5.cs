@@ -7,7 +7,6 @@ using ZalveNo.Clases;
 using System.Threading;
 using System.Globalization;
 using System.Diagnostics;
-using AxWMPLib;
 using System.IO;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;

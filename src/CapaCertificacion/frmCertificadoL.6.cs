@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Windows;
 using System.Windows.Forms;
-using ZalveNo.CapaDatos;
 using OpenQA.Selenium.Chrome;
 
 namespace ZalveNo.CapaCertificacion

@@ -1,4 +1,3 @@
-using DPUruNet;
 
 
 using System;
@@ -10,7 +9,6 @@ using System.Web;
 using System.Web.UI;
 using System.Windows.Forms;
 
-using AxWMPLib;
 using AForge.Video.DirectShow;
 using AForge.Video;
 

@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 
-using DPUruNet;
 
 using DocRenderer = ZXing.Datamatrix.DataMatrixWriter;
 

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ZalveNo.Tests
+{
+    /// <summary>
+    /// Runs all WinForms work of the tests on one UI thread and answers the modal forms and message boxes that
+    /// the program opens while a test drives it.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Textos = new List<string>();
+        static Form marshal;
+        static Action<Form> responder;
+        static readonly HashSet<Form> atendidos = new HashSet<Form>();
+
+        static Ui()
+        {
+            var listo = new ManualResetEvent(false);
+            var hilo = new Thread(() =>
+            {
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+                marshal = new Form { ShowInTaskbar = false };
+                var h = marshal.Handle;
+                var t = new System.Windows.Forms.Timer { Interval = 100 };
+                t.Tick += (s, e) => Atender();
+                t.Start();
+                listo.Set();
+                Application.Run();
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.IsBackground = true;
+            hilo.Start();
+            listo.WaitOne();
+        }
+
+        static void Atender()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible || atendidos.Contains(f)) continue;
+                atendidos.Add(f);
+                if (f.GetType().FullName.Contains("MessageBox"))
+                    Textos.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string);
+                try
+                {
+                    if (responder != null) responder(f);
+                    else Cerrar(f);
+                }
+                catch (Exception ex) { Textos.Add("Responder: " + ex.Message); f.Close(); }
+            }
+        }
+
+        /// <summary>Closes a message box with its first button, any other modal form with OK.</summary>
+        public static void Cerrar(Form f)
+        {
+            var boton = f.Controls.OfType<Button>().OrderBy(b => b.Left).FirstOrDefault();
+            f.DialogResult = f.GetType().FullName.Contains("MessageBox") && boton != null ? boton.DialogResult : DialogResult.OK;
+        }
+
+        public static void Responder(Action<Form> r) { responder = r; }
+
+        public static T Ejecutar<T>(Func<T> f)
+        {
+            T r = default(T);
+            Exception error = null;
+            marshal.Invoke((Action)(() => { try { r = f(); } catch (Exception ex) { error = ex; } }));
+            if (error != null) throw new Exception("En el hilo de la interfaz: " + error.Message, error);
+            return r;
+        }
+
+        public static void Ejecutar(Action a) { Ejecutar(() => { a(); return 0; }); }
+
+        /// <summary>A field of a form or control (designer controls are private fields).</summary>
+        public static T Campo<T>(object o, string nombre)
+        {
+            return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Clicks the Button or ToolStripItem named so in the form, on the UI thread.</summary>
+        public static void Click(Form form, string nombre)
+        {
+            Ejecutar(() =>
+            {
+                var o = form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)?.GetValue(form);
+                if (o is Button b) b.PerformClick();
+                else if (o is ToolStripItem i) i.PerformClick();
+                else if (form.Controls.Find(nombre, true).FirstOrDefault() is Button c) c.PerformClick();
+                else throw new ArgumentException("No hay botón " + nombre);
+            });
+        }
+
+        /// <summary>Lets the UI thread process pending messages and timers for a while.</summary>
+        public static void Esperar(int ms)
+        {
+            var fin = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < fin) { Ejecutar(() => Application.DoEvents()); Thread.Sleep(20); }
+        }
+    }
+}
