@@ -18,6 +18,12 @@ namespace ZalveNo.Tests
     public static class Entorno
     {
         public static readonly string Raiz = BuscarRaiz();
+
+        /// <summary>es-ES on the calling thread, as Program.Main sets it.</summary>
+        public static void Cultura()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+        }
         static string plantilla;
         static Process servidor;
 
@@ -60,6 +66,7 @@ namespace ZalveNo.Tests
 
         public static void BaseNueva()
         {
+            Cultura();
             string dir = Temporal(Guid.NewGuid().ToString("N"));
             if (plantilla == null)
             {
