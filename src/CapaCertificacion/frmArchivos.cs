@@ -1139,7 +1139,7 @@ namespace ZalveNo.CapaCertificacion
                     case "A":
                         // New writs are created with DOC 'ESCRITURA.DOC', an empty TIPOSDOC and
                         // BAJA 0.
-                        WSql = "INSERT INTO T_ESCRITOS (C_ESCRITO, DESCRIPCION,NOMBREMOA,DOC, TIPOSDOC,BAJA) VALUES ((SELECT IIF(MAX(C_ESCRITOS) IS NULL,0,MAX(C_ESCRITOS)) +1 FROM T_ESCRITOS),@DESCRIPCION,@NOMBREMOA,'ESCRITURA.DOC','',0)";
+                        WSql = "INSERT INTO T_ESCRITOS (C_ESCRITO, DESCRIPCION,NOMBREMOA,DOC, TIPOSDOC,BAJA) VALUES ((SELECT IIF(MAX(C_ESCRITO) IS NULL,0,MAX(C_ESCRITO)) +1 FROM T_ESCRITOS),@DESCRIPCION,@NOMBREMOA,'ESCRITURA.DOC','',0)";
                         SqlCommand WCmdAlta = new SqlCommand(WSql, WCnn);
                         WCmdAlta.Parameters.AddWithValue("@DESCRIPCION", textBox1.Text.Trim());
                         WCmdAlta.Parameters.AddWithValue("@NOMBREMOA", textDesc2.Text.Trim());
@@ -1363,7 +1363,7 @@ namespace ZalveNo.CapaCertificacion
                         return;
                     }
                     WCnn.Close();
-                    string WSqDel = "DELETE FROM T_IMAGEN WHERE C_T_IMAGEN = " + WID;
+                    string WSqDel = "DELETE FROM T_IMAGENES WHERE C_T_IMAGEN = " + WID;
                     WCnn = new SqlConnection(Program.Variables.WBaseMG);
                     SqlCommand WCmdDel = new SqlCommand(WSqDel, WCnn);
                     WCnn.Open();
@@ -1425,7 +1425,7 @@ namespace ZalveNo.CapaCertificacion
                     }
                 case "T_SOCIEDADES":
                     {
-                        WSql = "SELECT * from T_SOCIEDADES WHERE C_T_SOCIEDAD = " + WID;
+                        WSql = "SELECT * from CLIENTES_SOCIEDAD WHERE C_T_SOCIEDAD = " + WID;
                         WCmd = new SqlCommand(WSql, WCnn);
                         WDr = null;
                         WCnn.Open();

@@ -427,7 +427,7 @@ namespace ZalveNo.CapaCertificacion
                     }
                     // A payment is recorded only when a new record is created; when an existing
                     // one is edited the payment box is hidden.
-                    if (WC_FOTOCOPIA == 0)
+                    if (textPago.Visible)
                     {
                         if (Convert.ToDecimal(textPago.Text) > 0)
                             // cobrado efectivo

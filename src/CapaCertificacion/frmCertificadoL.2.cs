@@ -6,6 +6,7 @@ using System.Data;
 using System.IO;
 using System.Drawing;
 using OpenQA.Selenium;
+using Keys = System.Windows.Forms.Keys;
 using OpenQA.Selenium.Chrome;
 using AForge.Video.DirectShow;
 using WSAFIPFE;

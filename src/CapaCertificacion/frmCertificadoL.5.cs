@@ -341,8 +341,8 @@ namespace ZalveNo.CapaCertificacion
             if (dtPartes.Columns[e.Cell.ColumnIndex].Name == "SEXO")
             {
                 // Row color follows the first letter of SEXO: "M" gives light blue, anything else
-                // light pink. An empty value makes Substring throw.
-                if (dtPartes.CurrentRow.Cells["SEXO"].Value.ToString().Substring(0,1) == "M")
+                // light pink. SEXO is still empty while Agregar_Parte adds the row.
+                if (Convert.ToString(dtPartes.CurrentRow.Cells["SEXO"].Value).StartsWith("M"))
                     dtPartes.CurrentRow.DefaultCellStyle.BackColor = Color.LightBlue;
                 else
                     dtPartes.CurrentRow.DefaultCellStyle.BackColor = Color.LightPink;
@@ -391,8 +391,8 @@ namespace ZalveNo.CapaCertificacion
                         int Cantidad2 = Convert.ToInt32(dtPartes.CurrentRow.Index);
                         int Cantidad3 = Convert.ToInt32(Cadena);
                         // After the party row is deleted, every higher index moves down by one, so
-                        // the stored references are shifted to match. Removing row 1 turns "0,2,3"
-                        // into "0,1,2".
+                        // the stored references are shifted to match. Removing row 1 turns "0, 2, 3"
+                        // into "0, 1, 2".
                         if (Cantidad3 > Cantidad2)
                         {
                             Cantidad3--;
@@ -400,7 +400,7 @@ namespace ZalveNo.CapaCertificacion
                         if (woca == "")
                             woca = Convert.ToString(Cantidad3);
                         else
-                            woca = woca + "," + Convert.ToString(Cantidad3);
+                            woca = woca + ", " + Convert.ToString(Cantidad3);
                     }
                     dtCertificado.Rows[Cantidad].Cells["REQUIRENTES"].Value = woca;
                 }
@@ -543,7 +543,7 @@ namespace ZalveNo.CapaCertificacion
                 driver.Quit();
             }
             catch { }
-            var processlist = System.Diagnostics.Process.GetProcesses();
+            var processlist = System.Diagnostics.Process.GetProcessesByName("chromedriver");
             foreach (var process in processlist)
             {
                 // Only the first process named "chromedriver" is killed. The early return also

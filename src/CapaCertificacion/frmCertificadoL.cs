@@ -43,9 +43,8 @@ namespace ZalveNo.CapaCertificacion
                 dtImagenes.Rows[fila].Cells["C_DOCUMENTO"].Value = MyReader["C_DOCUMENTO"].ToString();
                 dtImagenes.Rows[fila].Cells["N_DOCUMENTO"].Value = MyReader["DOCUMENTO"].ToString();
                 dtImagenes.Rows[fila].Cells["EJEMPLAR"].Value = MyReader["EJEMPLAR"].ToString();
-                // WimagenH always starts with the WImagenesHMG prefix, so this branch runs only
-                // when that prefix and NOMBRE_H are both empty.
-                if (WimagenH == "")
+                // Without a fingerprint of its own the row takes one from any image of the document.
+                if (MyReader["NOMBRE_H"].ToString() == "")
                 {
                     //Busca entre todos los generales sino posee un especifico para el certificado
                     SqlConnection MyConnection1 = new SqlConnection(Program.Variables.WBaseMG);
@@ -57,11 +56,8 @@ namespace ZalveNo.CapaCertificacion
                     MyReader1 = MyCommand1.ExecuteReader();
                     if (MyReader1.HasRows)
                     {
-                        // Advances the outer reader, not MyReader1: the fallback fingerprint name
-                        // is taken from the next row of the main query, and that row is skipped by
-                        // the outer loop.
-                        MyReader.Read();
-                        WimagenH = Program.Variables.WImagenesMG + MyReader["NOMBRE_H"].ToString();
+                        MyReader1.Read();
+                        WimagenH = Program.Variables.WImagenesHMG + MyReader1["NOMBRE_H"].ToString();
                     }
                     MyConnection1.Close();
                 }
@@ -89,7 +85,7 @@ namespace ZalveNo.CapaCertificacion
                     // Image.FromFile keeps the file open until the Image is disposed, so the
                     // scanned file stays locked while the grid holds it.
                     dtImagenes.Rows[fila].Cells["ANVERSO"].Value = pictureA.Image;
-                    dtImagenes.Columns["ANVERSO"].FillWeight = 1;
+                    dtImagenes.Columns["Anverso"].FillWeight = 1;
                     // DOCUMENTO accumulates one line per image found: front name, then back and
                     // fingerprint names each after a newline.
                     dtImagenes.Rows[fila].Cells["DOCUMENTO"].Value = dtImagenes.Rows[fila].Cells["DOCUMENTO"].Value + MyReader["NOMBRE_A"].ToString();
@@ -110,7 +106,7 @@ namespace ZalveNo.CapaCertificacion
                     pictureA.Dispose();
                     dtImagenes.Rows[fila].Cells["DR"].Value = WimagenR;
                     dtImagenes.Rows[fila].Cells["REVERSO"].Value = pictureA.Image;
-                    dtImagenes.Columns["REVERSO"].FillWeight = 1;
+                    dtImagenes.Columns["Reverso"].FillWeight = 1;
                     dtImagenes.Rows[fila].Cells["DOCUMENTO"].Value = dtImagenes.Rows[fila].Cells["DOCUMENTO"].Value + System.Environment.NewLine + MyReader["NOMBRE_R"].ToString();
                 }
                 else

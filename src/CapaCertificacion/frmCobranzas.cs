@@ -302,6 +302,34 @@ namespace ZalveNo.CapaCertificacion
             Control_Gestor();
         }
 
+        /// <summary>
+        /// Writes what the grid shows (visible columns, formatted values, grid order) to a ';'
+        /// separated file in WDOC that Excel opens; PB shows the progress row by row.
+        /// </summary>
+        private void EXCEL_Click(object sender, EventArgs e)
+        {
+            string Archivo = System.IO.Path.Combine(Program.Variables.WDOC, "Cobranzas " + Convert.ToDateTime(FechaD.Text).ToString("yyyyMMdd") + "-" + Convert.ToDateTime(FechaH.Text).ToString("yyyyMMdd") + ".csv");
+            System.Text.StringBuilder Texto = new System.Text.StringBuilder();
+            string Linea = "";
+            foreach (DataGridViewColumn Columna in dtConsulta.Columns)
+                if (Columna.Visible) Linea = Linea + Columna.HeaderText + ";";
+            Texto.AppendLine(Linea.TrimEnd(';'));
+            PB.Maximum = dtConsulta.Rows.Count;
+            PB.Value = 0;
+            PB.Visible = true;
+            foreach (DataGridViewRow Fila in dtConsulta.Rows)
+            {
+                Linea = "";
+                foreach (DataGridViewColumn Columna in dtConsulta.Columns)
+                    if (Columna.Visible) Linea = Linea + Convert.ToString(Fila.Cells[Columna.Index].FormattedValue).Replace(";", ",").Replace(Environment.NewLine, " ") + ";";
+                Texto.AppendLine(Linea.TrimEnd(';'));
+                PB.Value += 1;
+            }
+            System.IO.File.WriteAllText(Archivo, Texto.ToString(), System.Text.Encoding.UTF8);
+            PB.Visible = false;
+            MessageBox.Show("Se generó el archivo " + Archivo, "Exportar a Excel");
+        }
+
         private void Salir_Click(object sender, EventArgs e)
         {
             Close();

@@ -128,7 +128,7 @@ namespace ZalveNo.CapaCertificacion
 
             foreach (string filename in fileArray)
             {
-                listBox1.Items.Add(filename);
+                listBox1.Items.Add(filename.Replace('\\', Path.DirectorySeparatorChar));
             }
             // Shows the first image as soon as any exist.
             if (listBox1.Items.Count > 0) MostrarImagen(0);
@@ -174,6 +174,7 @@ namespace ZalveNo.CapaCertificacion
 
         private void frmDigitalizar_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (Program.Variables.WRFotoA != null && Program.Variables.WRFotoA.FindForm() == sender && Program.Variables.WRFotoA.Image != null) SaveImageCapture(Program.Variables.WRFotoA.Image);
         }
 
         private void dtImagenes_CellClick(object sender, DataGridViewCellEventArgs e)

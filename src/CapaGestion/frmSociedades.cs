@@ -12,6 +12,7 @@ using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium.Remote;
+using Keys = System.Windows.Forms.Keys;
 
 using ZalveNo.CapaCertificacion;
 using ZalveNo.CapaGoogle;

@@ -27,6 +27,11 @@ namespace ZalveNo.Tests
         static string plantilla;
         static Process servidor;
 
+        static Entorno()
+        {
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { servidor?.Kill(); } catch { } };
+        }
+
         static string BuscarRaiz()
         {
             var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
@@ -45,12 +50,14 @@ namespace ZalveNo.Tests
 
         static void Arrancar(string db, params string[] scripts)
         {
-            servidor?.Kill();
+            try { servidor?.Kill(); } catch { }
             int puerto = PuertoLibre();
             var psi = new ProcessStartInfo("dotnet", "\"" + Path.Combine(Raiz, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll") + "\" " + puerto + " \"" + db + "\"")
-            { UseShellExecute = false, RedirectStandardOutput = true };
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             foreach (var s in scripts) psi.Arguments += " \"" + s + "\"";
             servidor = Process.Start(psi);
+            servidor.ErrorDataReceived += (s, e) => { };
+            servidor.BeginErrorReadLine();
             string linea;
             while ((linea = servidor.StandardOutput.ReadLine()) != null && !linea.StartsWith("READY")) { }
             if (linea == null) throw new Exception("El servidor SQL no arrancó");

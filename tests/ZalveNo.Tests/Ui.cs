@@ -14,28 +14,31 @@ namespace ZalveNo.Tests
     public static class Ui
     {
         public static readonly List<string> Textos = new List<string>();
-        static Form marshal;
         static Action<Form> responder;
         static readonly HashSet<Form> atendidos = new HashSet<Form>();
 
-        static Ui()
+        static readonly Lazy<Form> hilo = new Lazy<Form>(Iniciar);
+
+        static Form Iniciar()
         {
+            Form f = null;
             var listo = new ManualResetEvent(false);
-            var hilo = new Thread(() =>
+            var t = new Thread(() =>
             {
                 Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
-                marshal = new Form { ShowInTaskbar = false };
-                var h = marshal.Handle;
-                var t = new System.Windows.Forms.Timer { Interval = 100 };
-                t.Tick += (s, e) => Atender();
-                t.Start();
+                f = new Form { ShowInTaskbar = false };
+                var h = f.Handle;
+                var reloj = new System.Windows.Forms.Timer { Interval = 100 };
+                reloj.Tick += (s, e) => Atender();
+                reloj.Start();
                 listo.Set();
                 Application.Run();
             });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.IsBackground = true;
-            hilo.Start();
+            t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
+            t.Start();
             listo.WaitOne();
+            return f;
         }
 
         static void Atender()
@@ -59,7 +62,8 @@ namespace ZalveNo.Tests
         public static void Cerrar(Form f)
         {
             var boton = f.Controls.OfType<Button>().OrderBy(b => b.Left).FirstOrDefault();
-            f.DialogResult = f.GetType().FullName.Contains("MessageBox") && boton != null ? boton.DialogResult : DialogResult.OK;
+            if (f.GetType().FullName.Contains("MessageBox") && boton != null) boton.PerformClick();
+            else f.DialogResult = DialogResult.OK;
         }
 
         public static void Responder(Action<Form> r) { responder = r; }
@@ -68,7 +72,7 @@ namespace ZalveNo.Tests
         {
             T r = default(T);
             Exception error = null;
-            marshal.Invoke((Action)(() => { try { r = f(); } catch (Exception ex) { error = ex; } }));
+            hilo.Value.Invoke((Action)(() => { try { r = f(); } catch (Exception ex) { error = ex; } }));
             if (error != null) throw new Exception("En el hilo de la interfaz: " + error.Message, error);
             return r;
         }

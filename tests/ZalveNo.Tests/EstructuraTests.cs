@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+using ZalveNo.CapaCertificacion;
+using Xunit;
+
+namespace ZalveNo.Tests
+{
+    /// <summary>Certificate types, lookup tables, certificate text and party note (frmTipoCertificado,
+    /// frmArchivos, frmCertificado, frmLeyenda).</summary>
+    public class EstructuraTests
+    {
+        public EstructuraTests() { Entorno.BaseNueva(); }
+
+        static T C<T>(object f, string nombre) { return Ui.Campo<T>(f, nombre); }
+
+        static T Abrir<T>(Func<T> crear) where T : Form
+        {
+            return Ui.Ejecutar(() => { var f = crear(); f.Show(); return f; });
+        }
+
+        [Fact]
+        public void TipoElegidoVuelveEnWC_EnteroYCeroAlCancelar()
+        {
+            Entorno.Sql("INSERT INTO T_CERTIFICADOS (C_TIPO, TIPO, DESCRIPCION, C_VERSION_CERTIFICADO) VALUES (4, 'C', 'Firma', 1), (6, 'C', 'Poder', 1), (9, 'C', 'Otra version', 2)");
+            var frm = Abrir(() => new frmTipoCertificado());
+            Ui.Ejecutar(() =>
+            {
+                var lista = C<ListBox>(frm, "listTipos");
+                Assert.Equal(2, lista.Items.Count);
+                lista.SelectedValue = 6;
+            });
+            Ui.Click(frm, "Aceptar");
+            Assert.Equal(6, Program.Variables.WC_Entero);
+
+            frm = Abrir(() => new frmTipoCertificado());
+            Ui.Click(frm, "Cancelar");
+            Assert.Equal(0, Program.Variables.WC_Entero);
+        }
+
+        [Fact]
+        public void AutorizacionSeAgregaNoSeBorraEnUsoYSeBorraLibre()
+        {
+            Entorno.Sql("INSERT INTO USUARIOS (C_USUARIO, C_PERFIL, APYNOM) VALUES (1, 1, 'OPERADOR')");
+            foreach (int p in new[] { 114, 115, 116 }) Entorno.Sql("INSERT INTO PERMISOS (C_PERFIL, C_PROGRAMA) VALUES (1, @P)", ("@P", p));
+            var frm = Abrir(() => new frmArchivos("T_AUTORIZACIONES"));
+            Ui.Click(frm, "Alta");
+            Ui.Ejecutar(() => C<TextBox>(frm, "textBox1").Text = "PODER ESPECIAL");
+            Ui.Click(frm, "Agregar");
+            int id = Convert.ToInt32(Entorno.Escalar("SELECT C_AUTORIZACION FROM T_AUTORIZACIONES WHERE DESCRIPCION = 'PODER ESPECIAL'"));
+
+            Entorno.Sql("INSERT INTO ACTAS (C_ACTA, C_LIBRO, C_NOTARIO, ACTA, FOLIO, FECHA, C_AUTORIZACION) VALUES (5, 1, 1, 1, 1, '2024-03-05', @ID)", ("@ID", id));
+            Action borrar = () =>
+            {
+                Ui.Ejecutar(() => { var dt = C<DataGridView>(frm, "dtDesc"); dt.CurrentCell = dt.Rows[0].Cells["DESCRIPCION"]; });
+                Ui.Click(frm, "Baja");
+                Ui.Click(frm, "Agregar");
+            };
+            borrar();
+            Assert.Contains(Ui.Textos, t => t != null && t.Contains("pertenece al ACTA 5"));
+            Assert.Equal(1, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM T_AUTORIZACIONES")));
+
+            Entorno.Sql("DELETE FROM ACTAS");
+            borrar();
+            Assert.Equal(0, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM T_AUTORIZACIONES")));
+            Ui.Ejecutar(() => frm.Close());
+        }
+
+        [Fact]
+        public void TextoDelCertificadoSeArmaDeLaPlantillaConDosPartes()
+        {
+            Program.Variables.WVersion_Certificado = 5;
+            Entorno.Sql("INSERT INTO T_CERTIFICADOS (C_TIPO, TIPO, DESCRIPCION, C_VERSION_CERTIFICADO, TEXTO_PROGRAMA, TEXTO_PROGRAMA1, TEXTO_PROGRAMA2) VALUES (4, 'C', 'Firma', 5, 'CERTIFICO que los requirente# firmaro& ante mi', '', '')");
+            var frm = Abrir(() =>
+            {
+                var partes = new DataGridView();
+                foreach (var c in new[] { "APELLIDO", "NOMBRES", "TIPO", "LEYENDA", "TIPO_C_V" }) partes.Columns.Add(c, c);
+                partes.Rows.Add("GOMEZ", "ANA", "", "", "1");
+                partes.Rows.Add("DIAZ", "LUIS", "", "", "1");
+                return new frmCertificado("A", 4, "", "", "", partes, 0, 1, 1, 1, 1, 0, "", "");
+            });
+            Assert.Equal("CERTIFICO que los requirentes firmaron ante mi", Ui.Ejecutar(() => C<TextBox>(frm, "textBox1").Text));
+            Ui.Click(frm, "Confirmar");
+            var campos = Program.Variables.WArray.Split('♫');
+            Assert.Equal(new[] { "A", "4", "Firma", "CERTIFICO que los requirentes firmaron ante mi" }, new[] { campos[0], campos[1], campos[2], campos[3] });
+            Assert.Equal("0, 1", campos[5]);
+        }
+
+        [Fact]
+        public void NotaDeRepresentacionVuelveAlAceptarYQuedaLaOriginalAlCancelar()
+        {
+            var frm = Abrir(() => new frmLeyenda("ORIGINAL", "J"));
+            Ui.Ejecutar(() => C<TextBox>(frm, "textLeyenda").Text = "en representación de ACME SA");
+            Ui.Click(frm, "Aceptar");
+            Assert.Equal("en representación de ACME SA", Program.Variables.WLeyenda1);
+
+            frm = Abrir(() => new frmLeyenda("ORIGINAL", "F"));
+            Ui.Ejecutar(() => C<TextBox>(frm, "textLeyenda").Text = "otra cosa");
+            Ui.Click(frm, "Cancelar");
+            Assert.Equal("ORIGINAL", Program.Variables.WLeyenda1);
+        }
+    }
+}
