@@ -17,7 +17,8 @@ namespace ZalveNo.CapaCertificacion {
           MessageBox.Show("Su escribanía no está habilitada para utilizar módulo de CERTIFICACION." + Environment.NewLine +
         "Para solicitar licencia comuniquesé con RALRENOR. "   + Environment.NewLine +
         "Enviar e.mail sistemas@ralrenor.example", "Licencia CERTIFICACION");
-            Close();
+            // Closed once Load has returned: Mono disposes a form closed inside its own Load.
+            BeginInvoke((Action)Close);
         } else {
           StreamReader objReader = new StreamReader(wruta);
           string sLine = "";

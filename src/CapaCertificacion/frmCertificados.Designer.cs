@@ -33,6 +33,7 @@ namespace ZalveNo.CapaCertificacion
             this.MIndice = new System.Windows.Forms.ToolStripDropDownButton();
             this.MIndiceP = new System.Windows.Forms.ToolStripMenuItem();
             this.MImagenes = new System.Windows.Forms.ToolStripMenuItem();
+            this.MFaltantes = new System.Windows.Forms.ToolStripMenuItem();
             this.dtConsulta = new System.Windows.Forms.DataGridView();
             this.Timer1 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.Certif)).BeginInit();
@@ -181,7 +182,8 @@ namespace ZalveNo.CapaCertificacion
             // 
             this.MIndice.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MIndiceP,
-            this.MImagenes});
+            this.MImagenes,
+            this.MFaltantes});
             this.MIndice.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MIndice.Image = ((System.Drawing.Image)(resources.GetObject("MIndice.Image")));
             this.MIndice.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
@@ -204,6 +206,12 @@ namespace ZalveNo.CapaCertificacion
             this.MImagenes.Size = new System.Drawing.Size(222, 22);
             this.MImagenes.Text = "Documentos escaneados";
             this.MImagenes.Click += new System.EventHandler(this.MImagenes_Click);
+            // 
+            // MFaltantes
+            // 
+            this.MFaltantes.Name = "MFaltantes";
+            this.MFaltantes.Text = "Actas faltantes";
+            this.MFaltantes.Click += new System.EventHandler(this.MFaltantes_Click);
             // 
             // dtConsulta
             // 
@@ -300,6 +308,7 @@ namespace ZalveNo.CapaCertificacion
         private System.Windows.Forms.ToolStripDropDownButton MIndice;
         private System.Windows.Forms.ToolStripMenuItem MIndiceP;
         private System.Windows.Forms.ToolStripMenuItem MImagenes;
+        private System.Windows.Forms.ToolStripMenuItem MFaltantes;
         private System.Windows.Forms.ToolStripButton MMLibro;
         public System.Windows.Forms.Timer Timer1;
     }

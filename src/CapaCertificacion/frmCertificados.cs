@@ -710,6 +710,11 @@ namespace ZalveNo.CapaCertificacion
             F_ReporteLibro.ShowDialog();
         }
 
+        private void MFaltantes_Click(object sender, EventArgs e)
+        {
+            Cargo_CertificadosFaltantes();
+        }
+
         private void MMLibro_Click(object sender, EventArgs e)
         {
             // The argument order here is registry then book. The "AL" tree node passes the
