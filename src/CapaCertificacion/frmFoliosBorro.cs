@@ -205,7 +205,7 @@ namespace ZalveNo.CapaCertificacion
             {
                 // Reads EditedFormattedValue so that a checkbox ticked but not yet committed still
                 // counts; the SELECCION column stores "T" and "F" rather than bool.
-                if (Convert.ToBoolean(fila.Cells[0].EditedFormattedValue))
+                if (Convert.ToString(fila.Cells[0].EditedFormattedValue) is "T" or "True")
                 {
                     // Each ticked row gets its own connection and statement, with no transaction,
                     // so a failure partway leaves the earlier rows already voided or deleted.

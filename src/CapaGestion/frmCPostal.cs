@@ -119,7 +119,7 @@ namespace ZalveNo.CapaGestion
                             // three text boxes. This is why the province must be applied before
                             // the later fields fill them. WVariable was upper-cased, so this key
                             // must match the combo values as they are.
-                            comboProvincia.SelectedValue = WVDato;
+                            comboProvincia.SelectedValue = Convert.ToInt32(WVDato);
                             break;
                         case 1:
                             // Province 2 skips the partido check, so Encontro stays false. Cases 2

@@ -73,7 +73,7 @@ namespace ZalveNo.Tests
             var frm = Abrir(() => new frmCertificadoL(1, 0, 1, 1));
             Ui.Responder(f =>
             {
-                if (f is frmTipoCertificado) Ui.Click(f, "Aceptar");
+                if (f is frmTipoCertificado) f.BeginInvoke((Action)(() => Ui.Click(f, "Aceptar")));   // frmCertificado opens from its close
                 else if (f is frmCertificado) Ui.Click(f, "Confirmar");
                 else if (f is frmBFolio) { C<CheckedListBox>(f, "ListaFolios").SetItemChecked(0, true); Ui.Click(f, "Confirmar"); }
                 else Ui.Cerrar(f);

@@ -35,7 +35,7 @@ namespace ZalveNo.Tests
             return Ui.Ejecutar(() => { var f = crear(); f.Show(); return f; });
         }
 
-        /// <summary>Answers frmDirecciones / frmSocPartes with the given data, any message box with its first button.</summary>
+        /// <summary>Answers frmDirecciones / frmSocPartes with the given data, any message box with its first button (on the UI thread).</summary>
         static void Responder(string calle, string apellido)
         {
             Ui.Responder(f =>
@@ -45,13 +45,13 @@ namespace ZalveNo.Tests
                     C<TextBox>(f, "textCalle").Text = calle;
                     C<TextBox>(f, "textNumero").Text = "1234";
                     C<TextBox>(f, "textLocalidad").Text = "LA PLATA";
-                    Ui.Click(f, "Aceptar");
+                    C<ToolStripItem>(f, "Aceptar").PerformClick();
                 }
                 else if (f is frmSocPartes)
                 {
                     C<TextBox>(f, "textApellido").Text = apellido;
                     C<TextBox>(f, "textNombres").Text = "ANA";
-                    Ui.Click(f, "Aceptar");
+                    C<ToolStripItem>(f, "Aceptar").PerformClick();
                 }
                 else Ui.Cerrar(f);
             });
@@ -89,6 +89,23 @@ namespace ZalveNo.Tests
                 Assert.Equal("SAN MARTIN", C<DataGridView>(leido, "dtDireccion").Rows[0].Cells["CALLE"].Value);
                 leido.Close();
             });
+        }
+
+        [Fact]
+        public void DireccionTomaElCodigoPostalDeFrmCPostal()
+        {
+            Ui.Responder(f =>
+            {
+                C<TextBox>(f, "textBox1").Text = "B1900";
+                C<RadioButton>(f, "CN").Checked = true;
+                C<ToolStripItem>(f, "Copiar").PerformClick();
+            });
+            var frm = Abrir(() => new frmDirecciones(""));
+            Ui.Ejecutar(() => C<TextBox>(frm, "textCalle").Text = "CALLE 7");
+            Ui.Click(frm, "BuscarCP");
+            Assert.Equal("B1900", Ui.Ejecutar(() => C<TextBox>(frm, "textCPostal").Text));
+            Ui.Click(frm, "Salir");
+            Assert.Equal("", Program.Variables.WArray);
         }
 
         [Fact]
@@ -183,7 +200,7 @@ namespace ZalveNo.Tests
             Ui.Responder(f =>
             {
                 C<TextBox>(f, "textBox1").Text = "nota nueva";
-                Ui.Click(f, "Aceptar");
+                C<ToolStripItem>(f, "Aceptar").PerformClick();
             });
             var cli = Abrir(() => new frmClientes(0, "", 1, ""));
             Ui.Ejecutar(() => Invocar(cli, "Ampliar_Click"));

@@ -72,7 +72,7 @@ namespace ZalveNo.Tests
             Entorno.Sql("INSERT INTO T_CERTIFICADOS (C_TIPO, TIPO, DESCRIPCION, C_VERSION_CERTIFICADO, TEXTO_PROGRAMA, TEXTO_PROGRAMA1, TEXTO_PROGRAMA2) VALUES (4, 'C', 'Firma', 5, 'CERTIFICO que los requirente# firmaro& ante mi', '', '')");
             var frm = Abrir(() =>
             {
-                var partes = new DataGridView();
+                var partes = new DataGridView { AllowUserToAddRows = false };
                 foreach (var c in new[] { "APELLIDO", "NOMBRES", "TIPO", "LEYENDA", "TIPO_C_V" }) partes.Columns.Add(c, c);
                 partes.Rows.Add("GOMEZ", "ANA", "", "", "1");
                 partes.Rows.Add("DIAZ", "LUIS", "", "", "1");

@@ -126,44 +126,28 @@ namespace ZalveNo.Tests
         public void ControlDocumentos_CambiaElDocumentoYLosNombresDeArchivo()
         {
             Entorno.BaseNueva();
-            File.AppendAllText("/tmp/trace_img.txt", "paso 1\n");
             Escanear("", Blanco(), Codigo(DNI));
-            File.AppendAllText("/tmp/trace_img.txt", "paso 2\n");
             int id = Convert.ToInt32(Entorno.Escalar("SELECT ID_IMAGEN FROM IMAGENES"));
-            File.AppendAllText("/tmp/trace_img.txt", "paso 3\n");
             var ctl = Ui.Ejecutar(() => { var f = new frmControlDocumentos(); f.Show(); return f; });
-            File.AppendAllText("/tmp/trace_img.txt", "paso 4\n");
             Ui.Ejecutar(() => Ui.Campo<TextBox>(ctl, "textBox1").Text = "12345678");
-            File.AppendAllText("/tmp/trace_img.txt", "paso 5\n");
             Ui.Click(ctl, "Buscar");
-            File.AppendAllText("/tmp/trace_img.txt", "paso 6\n");
             var grilla = Ui.Campo<DataGridView>(ctl, "dtImagenes");
-            File.AppendAllText("/tmp/trace_img.txt", "paso 7\n");
             Ui.Ejecutar(() => { grilla.CurrentCell = grilla.Rows[0].Cells["DOCUMENTO"]; grilla.Rows[0].Cells[0].Value = true; });
-            File.AppendAllText("/tmp/trace_img.txt", "paso 8\n");
             Ui.Responder(f =>
             {
-                File.AppendAllText("/tmp/trace_img.txt", "responder " + f.GetType().Name + " " + f.Text + "\n"); if (!(f is frmCambiarDocumento)) { Ui.Cerrar(f); return; }
+                if (!(f is frmCambiarDocumento)) { Ui.Cerrar(f); return; }
                 Ui.Campo<TextBox>(f, "textDocumento").Text = "99888777";
                 // Clicked from the dialog's own loop, so the confirmation it raises is answered by the next timer tick.
                 f.BeginInvoke((Action)(() => Ui.Campo<Button>(f, "Aceptar").PerformClick()));
             });
-            File.AppendAllText("/tmp/trace_img.txt", "paso 9\n");
             Ui.Click(ctl, "CambiarD");
-            File.AppendAllText("/tmp/trace_img.txt", "paso 10\n");
 
             var fila = Entorno.Tabla("SELECT * FROM IMAGENES").Rows[0];
-            File.AppendAllText("/tmp/trace_img.txt", "paso 11\n");
             Assert.Equal("99888777", fila["DOCUMENTO"].ToString());
-            File.AppendAllText("/tmp/trace_img.txt", "paso 12\n");
             Assert.Equal("A DNI99888777-" + id + ".jpg", fila["NOMBRE_A"].ToString());
-            File.AppendAllText("/tmp/trace_img.txt", "paso 13\n");
             Assert.True(File.Exists(Program.Variables.WImagenesMG + fila["NOMBRE_A"]));
-            File.AppendAllText("/tmp/trace_img.txt", "paso 14\n");
             Assert.False(File.Exists(Program.Variables.WImagenesMG + "A DNI12345678-" + id + ".jpg"));
-            File.AppendAllText("/tmp/trace_img.txt", "paso 15\n");
             CerrarVentanas();
-            File.AppendAllText("/tmp/trace_img.txt", "paso 16\n");
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Drawing.Printing;
+using System.Reflection;
 using System.Windows.Forms;
 using ZalveNo.CapaCertificacion;
 using Xunit;
@@ -12,6 +14,11 @@ namespace ZalveNo.Tests
         public LibrosTests() { Entorno.BaseNueva(); }
 
         static T C<T>(object f, string nombre) { return Ui.Campo<T>(f, nombre); }
+
+        static void Invocar(object f, string metodo, EventArgs e)
+        {
+            f.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e });
+        }
 
         static T Abrir<T>(Func<T> crear) where T : Form
         {
@@ -94,11 +101,15 @@ namespace ZalveNo.Tests
                 Assert.Equal("DIAZ ANA", dt.Rows[1].Cells["PARTES"].Value);
                 Assert.Equal("Firma de contrato", dt.Rows[0].Cells["CERTIFICADOS"].Value);
 
-                var doc = C<PrintDocument>(frm, "printDocument1");
-                var vista = new PreviewPrintController();
-                doc.PrintController = vista;
-                doc.Print();
-                Assert.Single(vista.GetPreviewPageInfo());
+                // No printer here: the page handler draws on a bitmap; both acts fit on one page.
+                using (var bmp = new Bitmap(850, 1100))
+                using (var g = Graphics.FromImage(bmp))
+                {
+                    var pagina = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+                    Invocar(frm, "printDocument1_BeginPrint", new PrintEventArgs());
+                    Invocar(frm, "printDocument1_PrintPage", pagina);
+                    Assert.False(pagina.HasMorePages);
+                }
                 frm.Close();
             });
         }

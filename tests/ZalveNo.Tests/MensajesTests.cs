@@ -20,7 +20,7 @@ namespace ZalveNo.Tests
         {
             Entorno.BaseNueva();
             Entorno.Sql("INSERT INTO USUARIOS (C_USUARIO, APYNOM) VALUES (1, 'Ana'), (2, 'Bruno')");
-            Entorno.Sql("INSERT INTO FERIADOS (FECHA, DESCRIPCION) VALUES ('2026-03-10', 'Feriado puente')");
+            Entorno.Sql("INSERT INTO FERIADOS (FECHA, DESCRIPCION) VALUES ('20260310', 'Feriado puente')");
             int id = EnviarCorreo.Enviar_Mensaje(0, new DateTime(2026, 3, 10, 9, 30, 0).ToString(), false, "Reunión");
             EnviarCorreo.Enviar_Mensaje_Usuarios(id, 1, true, false, true, false);
             EnviarCorreo.Enviar_Mensaje_Usuarios(id, 2, true, false, true, false);
@@ -33,7 +33,6 @@ namespace ZalveNo.Tests
                 return dg;
             });
             var propia = agenda();
-            Assert.Equal("", Entorno.Tabla("SELECT * FROM FERIADOS WHERE DAY(FECHA) = @d AND MONTH(FECHA) = @m AND YEAR(FECHA) = @a", ("@d", 10), ("@m", 3), ("@a", 2026)).Rows.Count + " " + Entorno.Tabla("SELECT FECHA FROM FERIADOS").Rows[0][0] + " " + Entorno.Tabla("SELECT FECHA FROM MENSAJES").Rows[0][0]);//DBG
             Assert.Equal(2, propia.Rows.Count);
             Assert.Equal("09:30", propia.Rows[0].Cells["Hora"].Value);
             Assert.Equal("Editar", propia.Rows[0].Cells["Sobre"].Value);

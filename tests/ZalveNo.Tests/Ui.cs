@@ -49,12 +49,17 @@ namespace ZalveNo.Tests
                 atendidos.Add(f);
                 if (f.GetType().FullName.Contains("MessageBox"))
                     Textos.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string);
-                try
+                var r = responder;
+                // Answered after this tick returns, so a dialog the answer opens is answered by a later tick.
+                f.BeginInvoke((Action)(() =>
                 {
-                    if (responder != null) responder(f);
-                    else Cerrar(f);
-                }
-                catch (Exception ex) { Textos.Add("Responder: " + ex.Message); f.Close(); }
+                    try
+                    {
+                        if (r != null) r(f);
+                        else Cerrar(f);
+                    }
+                    catch (Exception ex) { Textos.Add("Responder: " + ex.Message); f.Close(); }
+                }));
             }
         }
 
@@ -72,7 +77,10 @@ namespace ZalveNo.Tests
         {
             T r = default(T);
             Exception error = null;
-            hilo.Value.Invoke((Action)(() => { try { r = f(); } catch (Exception ex) { error = ex; } }));
+            if (!hilo.Value.InvokeRequired) return f();
+            var espera = hilo.Value.BeginInvoke((Action)(() => { try { r = f(); } catch (Exception ex) { error = ex; } }));
+            if (!espera.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(90)))
+                throw new TimeoutException("La interfaz no respondió en 90 s; formularios abiertos: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(x => x.Name)));
             if (error != null) throw new Exception("En el hilo de la interfaz: " + error.Message, error);
             return r;
         }
