@@ -41,7 +41,8 @@ namespace ZalveNo.Tests
         {
             Entorno.Sql("INSERT INTO ACTAS (C_ACTA, C_LIBRO, C_NOTARIO, ACTA, FOLIO, FECHA, FECHA_EXPEDICION, C_GESTOR, VALOR_A_COBRAR, REFERENCIA) VALUES (@c, 1, 1, @c, @c, @f, @f, 0, @v, '')", ("@c", acta), ("@f", fecha), ("@v", valor));
             for (int i = 0; i < partes.Length; i++)
-                Entorno.Sql("INSERT INTO ACTAS_PARTES (C_ACTA, C_PARTE, APELLIDO, NOMBRES, TDOCUMENTO, NDOCUMENTO, INCISO) VALUES (@c, @p, @a, 'ANA', 'DNI', @d, 'A')", ("@c", acta), ("@p", i + 1), ("@a", partes[i]), ("@d", "2000000" + i));
+                Entorno.Sql("INSERT INTO ACTAS_PARTES (C_ACTA, C_PARTE, SEXO, APELLIDO, NOMBRES, C_NACIONALIDAD, NACIONALIDAD, DIRECCION, C_DOCUMENTO, TDOCUMENTO, NDOCUMENTO, LETRA_EJEMPLAR, INCISO, TIPO, LEYENDA, C_ESTADO_CIVIL, FEC_NAC) " +
+                    "VALUES (@c, @p, 'Femenino', @a, 'ANA', 1, 'Argentina', 'CALLE 7 123', 96, 'DNI', @d, 'A', 'A', '', '', 1, '1980-05-02')", ("@c", acta), ("@p", i + 1), ("@a", partes[i]), ("@d", "2000000" + i));
         }
 
         /// <summary>Acts 1, 2 and 4 of the 5-page book 1; act 1 with certificate 4 and sheet 101; one free sheet (102) and one free photocopy sheet.</summary>
@@ -122,7 +123,7 @@ namespace ZalveNo.Tests
             Acta(11, new DateTime(2025, 3, 12), 50, "LOPEZ");
             Acta(12, new DateTime(2025, 4, 20), 70, "DIAZ");
             Entorno.Sql("INSERT INTO CERTIFICADOS_F_ACT_NOTARIAL (F_ACT_NOTARIAL, C_REGISTRO, C_ACTA, FECHA_COMPRA, FECHA_ANULACION) VALUES (101, 1, 10, '2020-01-01', '1800-01-01')");
-            Entorno.Sql("INSERT INTO FOTOCOPIAS (C_FOTOCOPIA, C_REGISTRO, FECHA, CANTIDAD_HOJAS, VALOR_A_COBRAR, TEXTO, REFERENCIA) VALUES (1, 1, '2025-03-11', 5, 30, 'copias', 'ESCRITURA 9'), (2, 2, '2025-03-11', 5, 40, 'otras', 'OTRO REGISTRO')");
+            Entorno.Sql("INSERT INTO FOTOCOPIAS (C_FOTOCOPIA, C_REGISTRO, FECHA, CANTIDAD_HOJAS, VALOR_A_COBRAR, TEXTO, REFERENCIA) VALUES (1, 1, @f, 5, 30, 'copias', 'ESCRITURA 9'), (2, 2, @f, 5, 40, 'otras', 'OTRO REGISTRO')", ("@f", new DateTime(2025, 3, 11)));
             Entorno.Sql("INSERT INTO T_CONCEPTOS_FACTURACION (C_CONCEPTO_FACTURACION, DESCRIPCION, DEBITO) VALUES ('COB', 'Cobro', 0), ('REC', 'Recargo', 1)");
             Entorno.Sql("INSERT INTO MOVIMIENTOS_MONETARIOS (TIPO, C_TIPO, FECHA, IMPORTE, C_CONCEPTO_FACTURACION) VALUES ('C', 10, '2025-03-10', 60, 'COB'), ('C', 10, '2025-03-10', 20, 'REC'), ('F', 1, '2025-03-11', 30, 'COB')");
             var frm = Abrir(() => new frmCaja(1, false));
@@ -155,15 +156,15 @@ namespace ZalveNo.Tests
             Ui.Click(frm, "Buscar");
             var grilla = C<DataGridView>(frm, "dtZalveNo");
             Assert.Equal(new[] { "GOMEZ ANA" }, Columna(grilla, "APYNOM"));
-            var abiertos = new List<string>();
-            Ui.Responder(f => { abiertos.Add(f.GetType().Name); f.Close(); });
+            string abierto = null;
+            Ui.Responder(f => { abierto = abierto ?? f.GetType().Name + " " + C<TextBox>(f, "textBox2").Text; Ui.Cerrar(f); });
             Ui.Ejecutar(() =>
             {
                 grilla.CurrentCell = grilla.Rows[0].Cells[0];
                 Llamar(frm, "dtZalveNo_CellClick", grilla, new DataGridViewCellEventArgs(0, 0));
                 frm.Close();
             });
-            Assert.Equal(new[] { "frmCertificadoL" }, abiertos);
+            Assert.Equal("frmCertificadoL 1", abierto);
         }
 
         [Fact]
@@ -175,10 +176,10 @@ namespace ZalveNo.Tests
             Ui.Click(frm, "Buscar");
             var grilla = C<DataGridView>(frm, "dtZalveNo");
             Assert.Equal(new[] { "3" }, Columna(grilla, "C_FOTOCOPIA"));
-            var abiertos = new List<string>();
-            Ui.Responder(f => { abiertos.Add(f.GetType().Name); f.Close(); });
+            string abierto = null;
+            Ui.Responder(f => { abierto = abierto ?? f.GetType().Name + " " + C<TextBox>(f, "textREFERENCIA").Text; Ui.Cerrar(f); });
             Ui.Ejecutar(() => { Llamar(frm, "dtZalveNo_CellClick", grilla, new DataGridViewCellEventArgs(0, 0)); frm.Close(); });
-            Assert.Equal(new[] { "frmCertFirmas" }, abiertos);
+            Assert.Equal("frmCertFirmas ESCRITURA 55", abierto);
         }
 
         [Fact]
