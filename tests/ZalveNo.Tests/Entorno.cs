@@ -27,11 +27,6 @@ namespace ZalveNo.Tests
         static string plantilla;
         static Process servidor;
 
-        static Entorno()
-        {
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { servidor?.Kill(); } catch { } };
-        }
-
         static string BuscarRaiz()
         {
             var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
@@ -55,6 +50,7 @@ namespace ZalveNo.Tests
             var psi = new ProcessStartInfo("dotnet", "\"" + Path.Combine(Raiz, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll") + "\" " + puerto + " \"" + db + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             foreach (var s in scripts) psi.Arguments += " \"" + s + "\"";
+            psi.EnvironmentVariables["ZALVENO_PADRE"] = Process.GetCurrentProcess().Id.ToString();
             servidor = Process.Start(psi);
             servidor.ErrorDataReceived += (s, e) => { };
             servidor.BeginErrorReadLine();
