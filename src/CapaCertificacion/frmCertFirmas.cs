@@ -372,7 +372,7 @@ namespace ZalveNo.CapaCertificacion
                     Comm.ExecuteNonQuery();
 
                     // WC_FOTOCOPIA is still 0 only for a new record; after this block it holds the
-                    // new key, so the later checks for 0 only hold if that lookup found no row.
+                    // new key.
                     if (WC_FOTOCOPIA == 0)
                     {
 
