@@ -18,6 +18,7 @@ namespace ZalveNo.CapaCertificacion {
       this.CambiarDocumentos = new System.Windows.Forms.ToolStripMenuItem();
       this.Parametros = new System.Windows.Forms.ToolStripMenuItem();
       this.MParametrosG = new System.Windows.Forms.ToolStripMenuItem();
+      this.ingresosCF = new System.Windows.Forms.ToolStripMenuItem();
       this.Automotores = new System.Windows.Forms.ToolStripMenuItem();
       this.Busqueda = new System.Windows.Forms.ToolStripDropDownButton();
       this.Imágenes = new System.Windows.Forms.ToolStripMenuItem();
@@ -97,7 +98,8 @@ namespace ZalveNo.CapaCertificacion {
       // Parametros
       // 
       this.Parametros.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MParametrosG});
+            this.MParametrosG,
+            this.ingresosCF});
       this.Parametros.Name = "Parametros";
       this.Parametros.Size = new System.Drawing.Size(222, 22);
       this.Parametros.Text = "Parámetros";
@@ -108,6 +110,13 @@ namespace ZalveNo.CapaCertificacion {
       this.MParametrosG.Size = new System.Drawing.Size(134, 22);
       this.MParametrosG.Text = "Generales";
       this.MParametrosG.Click += new System.EventHandler(this.MParametrosG_Click);
+      // 
+      // ingresosCF
+      // 
+      this.ingresosCF.Name = "ingresosCF";
+      this.ingresosCF.Size = new System.Drawing.Size(134, 22);
+      this.ingresosCF.Text = "Importes por gestor";
+      this.ingresosCF.Click += new System.EventHandler(this.ingresosCF_Click);
       // 
       // Automotores
       // 
@@ -314,6 +323,7 @@ namespace ZalveNo.CapaCertificacion {
     private System.Windows.Forms.ToolStripMenuItem BFoliosA;
     private System.Windows.Forms.ToolStripButton MRecibo;
     private System.Windows.Forms.ToolStripMenuItem MParametrosG;
+    private System.Windows.Forms.ToolStripMenuItem ingresosCF;
     private System.Windows.Forms.ToolStripLabel LEscribanía;
     private System.Windows.Forms.Panel panel1;
     private System.Windows.Forms.ToolStripDropDownButton CajaCert;

@@ -73,7 +73,7 @@ namespace ZalveNo.CapaCertificacion
 
             String sqlstring;
             sqlstring =
-            "SELECT LIBROS.*, NOTARIOS.PREFIJO, NOTARIOS.C_NOTARIO, NOTARIOS.C_VERSION_CERTIFICADO, REGISTROS.* FROM LIBROS, NOTARIOS, REGISTROS WHERE REGISTROS.C_REGISTRO = NOTARIOS.C_REGISTRO AND LIBROS.C_REGISTRO = @C_REGISTRO AND C_LIBRO = @C_LIBRO AND LIBROS.C_REGISTRO = @C_REGISTRO";
+            "SELECT LIBROS.*, NOTARIOS.PREFIJO, NOTARIOS.C_NOTARIO, NOTARIOS.C_VERSION_CERTIFICADO, REGISTROS.* FROM LIBROS, NOTARIOS, REGISTROS WHERE REGISTROS.C_REGISTRO = NOTARIOS.C_REGISTRO AND NOTARIOS.C_REGISTRO = LIBROS.C_REGISTRO AND LIBROS.C_REGISTRO = @C_REGISTRO AND C_LIBRO = @C_LIBRO AND LIBROS.C_REGISTRO = @C_REGISTRO";
 
             SqlCommand W_SQLCmd = new SqlCommand(sqlstring, W_SQLConnection);
             W_SQLCmd.Parameters.AddWithValue("@C_REGISTRO", WC_REGISTRO);
@@ -312,13 +312,17 @@ namespace ZalveNo.CapaCertificacion
                 W_ActaFinal = Convert.ToInt32(W_SQLReader["ACTA"].ToString());
 
                 // The counter is the act number expected next. A match moves it on by one. An act
-                // above the counter adds a row for the missing number. An act below it, for
-                // example an act numbered 0 at the start, adds a row flagged as zero.
+                // above the counter adds a row for each missing number and moves the counter past
+                // the act. An act below it, for example an act numbered 0 at the start, adds a row
+                // flagged as zero.
                 if (W_Actanterior == Convert.ToInt32(W_SQLReader["ACTA"].ToString()))
                     W_Actanterior++;
                 else
                     if (W_Actanterior < Convert.ToInt32(W_SQLReader["ACTA"].ToString()))
-                    DataTActasP.Rows.Add(WC_LIBRO, W_Actanterior, W_Prefijo);
+                {
+                    while (W_Actanterior < W_ActaFinal) DataTActasP.Rows.Add(WC_LIBRO, W_Actanterior++, W_Prefijo);
+                    W_Actanterior++;
+                }
                 else
                     DataTActasP.Rows.Add(WC_LIBRO, W_Actanterior, "Acta en 0(Cero)" + W_Prefijo);
             }

@@ -38,7 +38,7 @@ namespace ZalveNo.CapaCertificacion
             DataTValor.Columns.Add("Certificados", typeof(string));
             DataTValor.Columns.Add("TIPO", typeof(string));
             DataTValor.Columns.Add("ID_MOVIMIENTOS", typeof(int));
-
+            Clases.Varias.Cargo_Combo(comboGestor, "SELECT CLIENTES.C_CLIENTE AS C_ID, (APELLIDO +' '+ NOMBRES) AS DESCRIPCION FROM CLIENTES,CLIENTES_CATEGORIAS WHERE C_CATEGORIA = 2 AND CLIENTES.C_CLIENTE = CLIENTES_CATEGORIAS.C_CLIENTE", "Gestores");
         }
         /// <summary>
         /// Builds the grid, totals and per-type counts for the chosen date range and agent filter.

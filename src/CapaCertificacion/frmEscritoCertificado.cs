@@ -160,7 +160,8 @@ namespace ZalveNo.CapaCertificacion
 
             string WFolios = Folios("SELECT F_FOTOCOPIA FROM CERTIFICADOS_F_FOTOCOPIAS WHERE C_FOTOCOPIA = @C", WCodigo);
 
-            Nombre_Documento(WC_REGISTRO, WLibro, WActa, 0, 0);
+            // The certification's code takes the certificate place, so each one has its own document.
+            Nombre_Documento(WC_REGISTRO, WLibro, WActa, WCodigo, 0);
 
             return "CERTIFICO: Que la reproducción que antecede, compuesta de " + WHojas + (WHojas == 1 ? " hoja" : " hojas") +
                 ", es copia fiel de su original que he tenido a la vista." + Parrafo(WCertifica) + Environment.NewLine +

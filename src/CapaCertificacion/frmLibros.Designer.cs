@@ -22,10 +22,12 @@ namespace ZalveNo.CapaCertificacion
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
             this.textLibro = new System.Windows.Forms.TextBox();
             this.textPaginas = new System.Windows.Forms.TextBox();
             this.textAvisoAN = new System.Windows.Forms.TextBox();
             this.textAvisoF = new System.Windows.Forms.TextBox();
+            this.textCodigo = new System.Windows.Forms.TextBox();
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -75,6 +77,10 @@ namespace ZalveNo.CapaCertificacion
             this.label4.Location = new System.Drawing.Point(12, 145);
             this.label4.Name = "label4";
             this.label4.Text = "Aviso folios Fotocopias";
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(12, 175);
+            this.label5.Name = "label5";
+            this.label5.Text = "Código";
             // 
             // text boxes
             // 
@@ -96,16 +102,22 @@ namespace ZalveNo.CapaCertificacion
             this.textAvisoF.Size = new System.Drawing.Size(110, 20);
             this.textAvisoF.TabIndex = 4;
             this.textAvisoF.Text = "0";
+            this.textCodigo.Location = new System.Drawing.Point(200, 172);
+            this.textCodigo.Name = "textCodigo";
+            this.textCodigo.Size = new System.Drawing.Size(110, 20);
+            this.textCodigo.TabIndex = 5;
             // 
             // frmLibros
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(334, 181);
+            this.ClientSize = new System.Drawing.Size(334, 211);
+            this.Controls.Add(this.textCodigo);
             this.Controls.Add(this.textAvisoF);
             this.Controls.Add(this.textAvisoAN);
             this.Controls.Add(this.textPaginas);
             this.Controls.Add(this.textLibro);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
@@ -131,9 +143,11 @@ namespace ZalveNo.CapaCertificacion
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox textLibro;
         private System.Windows.Forms.TextBox textPaginas;
         private System.Windows.Forms.TextBox textAvisoAN;
         private System.Windows.Forms.TextBox textAvisoF;
+        private System.Windows.Forms.TextBox textCodigo;
     }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ZalveNo.CapaCertificacion
 {
     /// <summary>
-    /// Alta (C_LIBRO 0, nodo "Alta de Libro") o modificación de un libro de LIBROS: páginas y
+    /// Alta (C_LIBRO 0, nodo "Alta de Libro") o modificación de un libro de LIBROS: páginas, código y
     /// umbrales de aviso de folios que lee frmCertificados. El llamador vuelve a leer el árbol.
     /// </summary>
     public partial class frmLibros : Form
@@ -46,6 +46,7 @@ namespace ZalveNo.CapaCertificacion
                 textPaginas.Text = WDr["PAGINAS"].ToString();
                 textAvisoAN.Text = WDr["HOJAS_AVISO_F_ACT_NOTARIAL"].ToString();
                 textAvisoF.Text = WDr["HOJAS_AVISO_F_FOTOCOPIAS"].ToString();
+                textCodigo.Text = WDr["CODIGO"].ToString();
             }
             WCnn.Close();
         }
@@ -74,15 +75,16 @@ namespace ZalveNo.CapaCertificacion
                     MessageBox.Show("El libro N° " + WLibro + " ya existe en el registro", "Error LIBROS");
                     return;
                 }
-                WCmd = new SqlCommand("INSERT INTO LIBROS (C_REGISTRO, C_LIBRO, PAGINAS, HOJAS_AVISO_F_ACT_NOTARIAL, HOJAS_AVISO_F_FOTOCOPIAS) VALUES (@C_REGISTRO, @C_LIBRO, @PAGINAS, @AVISOAN, @AVISOF)", WCnn);
+                WCmd = new SqlCommand("INSERT INTO LIBROS (C_REGISTRO, C_LIBRO, PAGINAS, HOJAS_AVISO_F_ACT_NOTARIAL, HOJAS_AVISO_F_FOTOCOPIAS, CODIGO) VALUES (@C_REGISTRO, @C_LIBRO, @PAGINAS, @AVISOAN, @AVISOF, @CODIGO)", WCnn);
             }
             else
-                WCmd = new SqlCommand("UPDATE LIBROS SET PAGINAS = @PAGINAS, HOJAS_AVISO_F_ACT_NOTARIAL = @AVISOAN, HOJAS_AVISO_F_FOTOCOPIAS = @AVISOF WHERE C_REGISTRO = @C_REGISTRO AND C_LIBRO = @C_LIBRO", WCnn);
+                WCmd = new SqlCommand("UPDATE LIBROS SET PAGINAS = @PAGINAS, HOJAS_AVISO_F_ACT_NOTARIAL = @AVISOAN, HOJAS_AVISO_F_FOTOCOPIAS = @AVISOF, CODIGO = @CODIGO WHERE C_REGISTRO = @C_REGISTRO AND C_LIBRO = @C_LIBRO", WCnn);
             WCmd.Parameters.AddWithValue("@C_REGISTRO", WC_REGISTRO);
             WCmd.Parameters.AddWithValue("@C_LIBRO", WLibro);
             WCmd.Parameters.AddWithValue("@PAGINAS", WPaginas);
             WCmd.Parameters.AddWithValue("@AVISOAN", WAvisoAN);
             WCmd.Parameters.AddWithValue("@AVISOF", WAvisoF);
+            WCmd.Parameters.AddWithValue("@CODIGO", textCodigo.Text.Trim());
             WCnn.Open();
             WCmd.ExecuteNonQuery();
             WCnn.Close();

@@ -374,11 +374,12 @@ namespace ZalveNo.CapaGestion
             sqlConn.Close();
         }
 
-        private void Ejecutar(string SQLQuery)
+        private void Ejecutar(string SQLQuery, int C_CATEGORIA = 0)
         {
             SqlConnection sqlConn = new SqlConnection(Program.Variables.WBaseMG);
             SqlCommand cmd = new SqlCommand(SQLQuery, sqlConn);
             cmd.Parameters.AddWithValue("@C_CLIENTE", WC_Cliente);
+            cmd.Parameters.AddWithValue("@C_CATEGORIA", C_CATEGORIA);
             sqlConn.Open();
             cmd.ExecuteNonQuery();
             sqlConn.Close();
@@ -390,7 +391,7 @@ namespace ZalveNo.CapaGestion
             foreach (ToolStripMenuItem item in categoriasMenu.DropDownItems)
             {
                 if (item.Checked)
-                    Ejecutar("INSERT INTO CLIENTES_CATEGORIAS (C_CLIENTE, C_CATEGORIA) VALUES (@C_CLIENTE, " + Convert.ToInt32(item.Name.Substring(1)) + ")");
+                    Ejecutar("INSERT INTO CLIENTES_CATEGORIAS (C_CLIENTE, C_CATEGORIA) VALUES (@C_CLIENTE, @C_CATEGORIA)", Convert.ToInt32(item.Name.Substring(1)));
             }
         }
 

@@ -129,6 +129,13 @@ namespace ZalveNo.Clases
             _factura.F1CabeceraCantReg = (int)Convert.ToInt16(_dr_f["CANTIDAD"].ToString());
             con_f.Close();
 
+            // The batch takes the voucher type of the pending rows, as the recovery pass does.
+            cmd = new SqlCommand("SELECT TOP 1 C_TIPO_AFIP From FACTURAS WHERE (CAE = '' OR CAE IS NULL) AND C_DATOS_FACTURACION = @C_DATOS_FACTURACION", con_f);
+            cmd.Parameters.AddWithValue("@C_DATOS_FACTURACION", C_DATOS_FACTURACION);
+            con_f.Open();
+            WTIPO = Convert.ToInt32(cmd.ExecuteScalar());
+            con_f.Close();
+
             int _cPFX = 0;
             // New numbers continue from the last one the service authorized for this point of sale
             // and type. For example, last 120 gives 121, 122 and so on, in FECHA order.

@@ -55,6 +55,7 @@ namespace ZalveNo.Tests
             var frm = Abrir(() => new frmCertificadoL(1, 7, 1, 1));
             Ui.Ejecutar(() =>
             {
+                Assert.True(frm.ClientSize.Width >= 1295);   // 1295 before the font scaling
                 Assert.Equal("7", C<TextBox>(frm, "textBox2").Text);
                 Assert.Equal("ESC. PEREZ", C<ComboBox>(frm, "comboNotario").Text);
                 var parte = C<DataGridView>(frm, "dtPartes").Rows.Cast<DataGridViewRow>().Single();

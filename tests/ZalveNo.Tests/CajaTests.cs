@@ -75,7 +75,20 @@ namespace ZalveNo.Tests
             Assert.Equal(new[] { "4", "9", "", "150,00" }, lineas[1].Split(';').Skip(1).Take(4));
             Assert.Equal(new[] { "Copias, escritura", "Fotocopias" }, lineas[1].Split(';').Skip(6));
             Assert.Contains(Ui.Textos, t => t.StartsWith("Se generó el archivo"));
-            Ui.Ejecutar(() => frm.Close());
+
+            // By gestor: only the photocopy of gestor 7 is listed.
+            Entorno.Sql("INSERT INTO CLIENTES (C_CLIENTE, APELLIDO, NOMBRES) VALUES (7, 'GOMEZ', 'ANA')");
+            Entorno.Sql("INSERT INTO CLIENTES_CATEGORIAS (C_CLIENTE, C_CATEGORIA) VALUES (7, 2)");
+            Entorno.Sql("INSERT INTO FOTOCOPIAS (C_FOTOCOPIA, C_REGISTRO, C_LIBRO, ACTA, FECHA, C_GESTOR, VALOR_A_COBRAR, TEXTO) VALUES (6, 1, 4, 10, @f, 7, 80, '')", ("@f", DateTime.Today));
+            Entorno.Sql("INSERT INTO MOVIMIENTOS_MONETARIOS (TIPO, C_TIPO, FECHA, IMPORTE, C_CONCEPTO_FACTURACION) VALUES ('F', 6, @f, 80, 'COBRANZA')", ("@f", DateTime.Today));
+            Ui.Ejecutar(() => { frm.Close(); frm = new frmCobranzas(); frm.Show(); Ui.Campo<RadioButton>(frm, "radioButton2").Checked = true; });
+            Ui.Click(frm, "Consulta");
+            Ui.Ejecutar(() =>
+            {
+                var fila = Ui.Campo<DataGridView>(frm, "dtConsulta").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("GOMEZ ANA", fila.Cells["GESTOR"].Value);
+                frm.Close();
+            });
         }
 
         [Fact]

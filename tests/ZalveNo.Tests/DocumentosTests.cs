@@ -52,12 +52,16 @@ namespace ZalveNo.Tests
             Entorno.Sql("INSERT INTO FOTOCOPIAS (C_FOTOCOPIA, C_REGISTRO, C_LIBRO, ACTA, FECHA, CANTIDAD_HOJAS, TEXTO, C_GESTOR, VALOR_A_COBRAR, REFERENCIA) VALUES (5, 7, 2, 88, '2024-03-05', 3, 'Fotocopia de escritura', 0, 0, '')");
             Entorno.Sql("INSERT INTO CERTIFICADOS_F_FOTOCOPIAS (F_FOTOCOPIA, C_FOTOCOPIA, C_REGISTRO) VALUES (501, 5, 7), (502, 5, 7)");
 
-            string texto = Certificado("C007_002_00088_00_00.doc", () => new frmEscritoCertificado(0, 5, "", "", "", 0, 1, 7, "", ""));
+            string texto = Certificado("C007_002_00088_05_00.doc", () => new frmEscritoCertificado(0, 5, "", "", "", 0, 1, 7, "", ""));
 
             Assert.Contains("compuesta de 3 hojas", texto);
             Assert.Contains("Fotocopia de escritura", texto);
             Assert.Contains("501, 502", texto);
             Assert.Contains("Esc. Marta Lopez - Registro N° 7", texto);
+
+            // A second certification of the same book and act has its own document.
+            Entorno.Sql("INSERT INTO FOTOCOPIAS (C_FOTOCOPIA, C_REGISTRO, C_LIBRO, ACTA, FECHA, CANTIDAD_HOJAS, TEXTO, C_GESTOR, VALOR_A_COBRAR, REFERENCIA) VALUES (6, 7, 2, 88, '2024-03-06', 2, '', 0, 0, '')");
+            Assert.Contains("compuesta de 2 hojas", Certificado("C007_002_00088_06_00.doc", () => new frmEscritoCertificado(0, 6, "", "", "", 0, 1, 7, "", "")));
         }
 
         [Fact]

@@ -40,21 +40,21 @@ namespace ZalveNo.Tests
             Assert.Equal(new[] { "Registro N° 1", "Registro N° 2", "Completo" }, textos("CajaCert"));
             Assert.Equal(new[] { "Registro N° 1", "Registro N° 2" }, textos("BFoliosA"));
             Assert.Equal(new[] { "Registro N° 1", "Registro N° 2" }, textos("BFoliosF"));
-            Assert.Equal(new[] { "Generales", "Registro N° 1", "Registro N° 2" }, textos("Parametros"));
+            Assert.Equal(new[] { "Generales", "Importes por gestor", "Registro N° 1", "Registro N° 2" }, textos("Parametros"));
 
             var abiertas = new List<string>();
             Ui.Responder(f => { abiertas.Add(f.GetType().Name + ":" + f.Text); f.Close(); });
             foreach (var menu in new[] { "Consulta", "CajaCert", "BFoliosA", "BFoliosF" })
                 Ui.Ejecutar(() => Ui.Campo<ToolStripDropDownItem>(frm, menu).DropDownItems[1].PerformClick());
-            foreach (var item in new[] { "Estructura", "CambiarDocumentos", "Automotores", "Imágenes", "MRecibo", "MParametrosG" })
+            foreach (var item in new[] { "Estructura", "CambiarDocumentos", "Automotores", "Imágenes", "MRecibo", "MParametrosG", "ingresosCF" })
                 Ui.Click(frm, item);
-            Ui.Ejecutar(() => Ui.Campo<ToolStripDropDownItem>(frm, "Parametros").DropDownItems[2].PerformClick());
+            Ui.Ejecutar(() => Ui.Campo<ToolStripDropDownItem>(frm, "Parametros").DropDownItems[3].PerformClick());
             Ui.Esperar(300);
             var valores = Ui.Ejecutar(() => Application.OpenForms.Cast<Form>().Single(f => f is frmValores));
             Ui.Ejecutar(() => valores.Close());
             Ui.Responder(null);
             Assert.Equal(new[] { "frmCaja", "frmCaja", "frmBCertificado", "frmBCertificadoF", "frmCertificadosExistentes", "frmControlDocumentos",
-                "frmArchivos", "frmDocumentos", "frmRecibo", "frmParametrosRecibo" }, abiertas.Select(a => a.Split(':')[0]));
+                "frmArchivos", "frmDocumentos", "frmRecibo", "frmParametrosRecibo", "frmCertImportes" }, abiertas.Select(a => a.Split(':')[0]));
             Assert.Equal("Consulta de Certificaciones Registro N° 2", abiertas[0].Split(':')[1]);
             Assert.Equal("Caja de Certificaciones Registro N° 2", abiertas[1].Split(':')[1]);
             Ui.Ejecutar(() => frm.Dispose());

@@ -36,6 +36,7 @@ namespace ZalveNo.Tests
                 C<TextBox>(frm, "textPaginas").Text = "200";
                 C<TextBox>(frm, "textAvisoAN").Text = "10";
                 C<TextBox>(frm, "textAvisoF").Text = "20";
+                C<TextBox>(frm, "textCodigo").Text = "B-2";
             });
             Ui.Click(frm, "Confirmar");
 
@@ -43,6 +44,7 @@ namespace ZalveNo.Tests
             Assert.Equal(200, Convert.ToInt32(libro["PAGINAS"]));
             Assert.Equal(10, Convert.ToInt32(libro["HOJAS_AVISO_F_ACT_NOTARIAL"]));
             Assert.Equal(20, Convert.ToInt32(libro["HOJAS_AVISO_F_FOTOCOPIAS"]));
+            Assert.Equal("B-2", libro["CODIGO"]);
         }
 
         [Fact]

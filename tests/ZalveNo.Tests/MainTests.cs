@@ -60,11 +60,16 @@ namespace ZalveNo.Tests
         public void ArbolYActasDelLibroConAvisoDeFoliosYFaltantes()
         {
             Libro();
+            // Register 2 with its own notary; its book 4 holds act 1.
+            Entorno.Sql("INSERT INTO REGISTROS (C_REGISTRO) VALUES (2)");
+            Entorno.Sql("INSERT INTO NOTARIOS (C_NOTARIO, C_REGISTRO, PREFIJO, C_VERSION_CERTIFICADO, C_VERSION_FOTOCOPIA, C_CONDICION) VALUES (2, 2, 'ESC. RUIZ', 1, 1, 4)");
+            Entorno.Sql("INSERT INTO LIBROS (C_REGISTRO, C_LIBRO, CODIGO, PAGINAS, HOJAS_AVISO_F_ACT_NOTARIAL, HOJAS_AVISO_F_FOTOCOPIAS) VALUES (2, 4, 'B-4', 5, 0, 0)");
+            Entorno.Sql("INSERT INTO ACTAS (C_ACTA, C_LIBRO, C_NOTARIO, ACTA, FOLIO, FECHA, FECHA_EXPEDICION, C_GESTOR, VALOR_A_COBRAR, REFERENCIA) VALUES (9, 4, 2, 1, 1, '20240301', '20240301', 0, 0, '')");
             var frm = Abrir(() => new frmCertificados());
             var grilla = C<DataGridView>(frm, "dtConsulta");
             Ui.Ejecutar(() =>
             {
-                var registro = C<TreeView>(frm, "Lista").Nodes.Cast<TreeNode>().Single();
+                var registro = C<TreeView>(frm, "Lista").Nodes.Cast<TreeNode>().First();
                 Assert.Equal("Registro N° 1", registro.Text);
                 Assert.Equal("Libro N° 1", registro.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
                 Assert.Contains("Cód: A-1", C<ToolStripLabel>(frm, "MLibro").Text);
@@ -76,8 +81,17 @@ namespace ZalveNo.Tests
             Assert.Equal("101", Columna(grilla, "F° Act.Not.")[2].Trim());
             Assert.Equal("Firma de contrato", Columna(grilla, "Certificado")[2].Trim());
 
+            Entorno.Sql("DELETE FROM ACTAS WHERE C_ACTA = 2");
             Ui.Click(frm, "MFaltantes");
-            Assert.Equal(new[] { "3", "5" }, Columna(grilla, "Acta"));
+            Assert.Equal(new[] { "2", "3", "5" }, Columna(grilla, "Acta"));
+
+            Ui.Ejecutar(() =>
+            {
+                var lista = C<TreeView>(frm, "Lista");
+                lista.SelectedNode = lista.Nodes[1].Nodes[0].Nodes[0];
+                Llamar(frm, "Lista_AfterSelect", lista, new TreeViewEventArgs(lista.SelectedNode, TreeViewAction.ByMouse));
+            });
+            Assert.Equal(new[] { "1" }, Columna(grilla, "Acta"));
             Ui.Ejecutar(() => frm.Close());
         }
 

@@ -67,10 +67,17 @@ namespace ZalveNo.Tests
             Assert.Matches("^[1-9][0-9]{13}$", f.Rows[0]["CAE"].ToString());
             Assert.NotEqual(f.Rows[0]["CAE"].ToString(), f.Rows[1]["CAE"].ToString());
 
-            // A FACTURAS row that kept its number but lost the reply gets the CAE back from the service.
+            // A FACTURAS row that kept its number but lost the reply gets the CAE back from the service;
+            // two pending rows of its type then go out in one batch as numbers 3 and 4.
             Entorno.Sql("INSERT INTO FACTURAS (C_DATOS_FACTURACION, PUNTO_VENTA, C_TIPO_AFIP, NRO_COMPROBANTE, CAE) VALUES (1, 3, 11, 2, '')");
+            for (int i = 0; i < 2; i++)
+                Entorno.Sql("INSERT INTO FACTURAS (C_DATOS_FACTURACION, PUNTO_VENTA, C_TIPO_AFIP, C_CONCEPTO_AFIP, C_DOCUMENTO, NRO_DOCUMENTO, FECHA, TOTAL, NETO_NO_GRAVADO, NETO_GRAVADO, EXENTO, TRIBUTOS, IVA, NRO_COMPROBANTE, CAE) " +
+                    "VALUES (1, 3, 11, 2, 99, '0', @f, 50, 0, 50, 0, 0, 0, 0, '')", ("@f", DateTime.Today));
             Ui.Ejecutar(() => Facturacion.FACTURACION_ELECTRONICA(1));
-            Assert.Equal(f.Rows[1]["CAE"].ToString(), Entorno.Escalar("SELECT CAE FROM FACTURAS").ToString());
+            var b = Entorno.Tabla("SELECT * FROM FACTURAS ORDER BY ID_FACTURA");
+            Assert.Equal(f.Rows[1]["CAE"].ToString(), b.Rows[0]["CAE"].ToString());
+            Assert.Equal(new[] { "3", "4" }, new[] { b.Rows[1]["NRO_COMPROBANTE"].ToString(), b.Rows[2]["NRO_COMPROBANTE"].ToString() });
+            Assert.Matches("^[1-9][0-9]{13}$", b.Rows[2]["CAE"].ToString());
         }
 
         [Fact]
