@@ -255,6 +255,8 @@ CREATE VIEW INFORMATION_SCHEMA_COLUMNS AS SELECT 'ZalveNo' AS TABLE_CATALOG, 'db
                 }
                 else if (procs.TryGetValue(pn, out var pd))
                 {
+                    // Unnamed parameters (ODBC's {call P(?, ...)}) are the procedure's own by position, also for RETURNVALUE.
+                    for (int i = 0; i < ps.Count && i < pd.Body.Parameters.Count; i++) if (string.IsNullOrEmpty(ps[i].Name)) ps[i].Name = pd.Body.Parameters[i].VariableName.Value;
                     var ctx = new Ctx { Eng = this, Ses = ses, Tw = tw, InProc = true };
                     var args = ps.Select(p => (p.Name, (object)Conv.ToStorage(p.Value, p.Type), p.Type)).ToList();
                     try { status = CallProc(pd, args, ctx, outVals); }
@@ -282,8 +284,15 @@ CREATE VIEW INFORMATION_SCHEMA_COLUMNS AS SELECT 'ZalveNo' AS TABLE_CATALOG, 'db
 
     void EndTran(Session s) { if (s.SqlTran > 0) { try { Raw("RELEASE tsql"); } catch { } s.SqlTran = 0; } }
 
-    public void TranBegin(Session s) { s.TranCount = 1; }
-    public void TranEnd(Session s, bool commit) { s.TranCount = 0; }
+    // A transaction of a TM request (SqlClient's BeginTransaction, ODBC's autocommit off) is a SQLite savepoint that lasts
+    // across requests; its session keeps the engine lock until it ends, so other sessions wait as they would on its locks.
+    public void TranBegin(Session s) { if (s.TranCount > 0) return; Monitor.Enter(Lock); Raw("SAVEPOINT tm"); s.TranCount = 1; }
+    public void TranEnd(Session s, bool commit)
+    {
+        if (s.TranCount == 0) return;
+        try { EndTran(s); if (!commit) Raw("ROLLBACK TO tm"); Raw("RELEASE tm"); }
+        finally { s.TranCount = 0; Monitor.Exit(Lock); }
+    }
 
     // ---------- procedures ----------
     int CallProc(ProcDef pd, List<(string name, object value, SqlType type)> args, Ctx caller, Dictionary<string, object> outVals)

@@ -161,7 +161,7 @@ class TdsConnection
         {
             if (!ReadExact(h, 0, 8)) return (0, null);
             type = h[0]; int len = (h[2] << 8) | h[3];
-            if (ms.Length == 0 && (h[1] & 0x18) != 0) { ses.NoCount = false; ses.DateFormat = "dmy"; ses.TranCount = 0; } // pooled connection reset
+            if (ms.Length == 0 && (h[1] & 0x18) != 0) { ses.NoCount = false; ses.DateFormat = "dmy"; if ((h[1] & 0x08) != 0) eng.TranEnd(ses, false); } // pooled connection reset
             var body = new byte[len - 8];
             if (!ReadExact(body, 0, body.Length)) return (0, null);
             ms.Write(body);
@@ -213,7 +213,7 @@ class TdsConnection
         }
         catch (IOException) { }
         catch (Exception ex) { Console.Error.WriteLine("connection error: " + ex); }
-        finally { client.Close(); }
+        finally { eng.TranEnd(ses, false); client.Close(); }
     }
 
     static byte[] PreloginReply()
@@ -267,8 +267,15 @@ class TdsConnection
         var tw = new TokenWriter();
         var desc = new byte[9]; desc[0] = 8; desc[1] = 1;
         if (req == 5) { eng.TranBegin(ses); tw.EnvChange(8, desc, new byte[] { 0 }); }
-        else if (req == 7) { eng.TranEnd(ses, true); tw.EnvChange(9, new byte[] { 0 }, desc); }
-        else if (req == 8) { eng.TranEnd(ses, false); tw.EnvChange(10, new byte[] { 0 }, desc); }
+        else if (req == 7 || req == 8)
+        {
+            bool open = ses.TranCount > 0;
+            eng.TranEnd(ses, req == 7);
+            if (open) tw.EnvChange(req == 7 ? (byte)9 : (byte)10, new byte[] { 0 }, desc);
+            // XACT_FLAGS fBeginXact (FreeTDS's chained SQLEndTran): a new transaction follows at once.
+            int fl = off + 3 + 2 * d[off + 2];
+            if (fl < d.Length && (d[fl] & 1) != 0) { eng.TranBegin(ses); tw.EnvChange(8, desc, new byte[] { 0 }); }
+        }
         tw.Done(0xFD, 0, 0, 0);
         return tw.Ms.ToArray();
     }

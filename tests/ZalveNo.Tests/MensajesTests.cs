@@ -126,11 +126,28 @@ namespace ZalveNo.Tests
             Environment.SetEnvironmentVariable("ODBCSYSINI", dir);
             Environment.SetEnvironmentVariable("ODBCINI", Path.Combine(dir, "odbc.ini"));
             // The class always asks for Trusted_Connection=Yes; FreeTDS then logs in through GSSAPI/Kerberos, which has
-            // no realm or ticket here, so the login packet is never sent (the DSN with UID/PWD connects).
+            // no realm or ticket here, so the login packet is never sent.
             var odbc = new AccesoDatosOdbc("ZalveNo");
             var e = Assert.Throws<OdbcException>(() => odbc.Conectar());
             Assert.Contains(e.Errors.Cast<OdbcError>(), x => x.NativeError == 20002);
             Assert.False(odbc.EstaConectado());
+
+            // FreeTDS reads UID/PWD from the connection string only, not from odbc.ini; the class appends the DSN as is,
+            // so a SQL login follows it (the later Trusted_Connection=No wins).
+            Entorno.Sql("INSERT INTO USUARIOS (C_USUARIO, APYNOM) VALUES (4, 'Ana'), (5, 'Bruno')");
+            odbc = new AccesoDatosOdbc("ZalveNo;Trusted_Connection=No;UID=sa;PWD=sa");
+            odbc.Conectar();
+            int id = odbc.ExecuteNonQuerySP(new OdbcCommand("{call InsertarMENSAJES(?, ?, ?, ?)}"), new[] {
+                new OdbcParameter("@FECHA", OdbcType.DateTime) { Value = DateTime.Now }, new OdbcParameter("@ACTO", "Reunión"), new OdbcParameter("@C_USUARIO", 1) }, false);
+            Assert.Equal("Reunión", Entorno.Escalar("SELECT ACTO FROM MENSAJES WHERE ID_MENSAJE = @id", ("@id", id)));
+            odbc.BeginTran();
+            odbc.ExecuteNonQueryTran(new OdbcCommand("UPDATE USUARIOS SET APYNOM = 'Borrado' WHERE C_USUARIO = 4"));
+            odbc.RollbackTran();
+            odbc.BeginTran();
+            odbc.ExecuteNonQueryTran(new OdbcCommand("UPDATE USUARIOS SET APYNOM = 'Nuevo' WHERE C_USUARIO = 5"));
+            odbc.CommitTran();
+            odbc.DesConectar();
+            Assert.Equal("Ana Nuevo", string.Join(" ", Entorno.Tabla("SELECT APYNOM FROM USUARIOS ORDER BY C_USUARIO").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
         }
 
         [Fact]
