@@ -108,20 +108,20 @@ namespace ZalveNo.Clases
                         SqlCommand cmdm = new SqlCommand("SELECT ID_SERVER, NOMBRE FROM SERVER_INTERNET WHERE C_USUARIO = @usuario ORDER BY PRIORITARIO DESC",dbm);
                         cmdm.Parameters.AddWithValue("@usuario", Program.Variables.WC_Usuario);
                         SqlDataReader drm = null;
-                        db.Open();
-                        drm = cmd.ExecuteReader();              
+                        dbm.Open();
+                        drm = cmdm.ExecuteReader();              
                          if (drm.HasRows)
                         {       drm.Read();
-                            Int32 WC_Server = System.Convert.ToInt32(dr["ID_SERVER"].ToString());
+                            Int32 WC_Server = System.Convert.ToInt32(drm["ID_SERVER"].ToString());
 
-                            EnviarCorreo.Enviar_Mail(WC_Server, dr["EMAIL"].ToString(), "Hoy a las " + Hora, drm["ACTO"].ToString(), "");
+                            EnviarCorreo.Enviar_Mail(WC_Server, drm["NOMBRE"].ToString(), "Hoy a las " + Hora, dr["ACTO"].ToString(), "");
                         }
 
 
                         dbm.Close();
                         SqlConnection dbs = new SqlConnection(Program.Variables.WBaseMG);
                         SqlCommand cmds = new SqlCommand("UPDATE  MENSAJES_USUARIOS SET EMAIL = @email WHERE ID_MENSAJE = @mensaje", dbs);
-                        cmds.Parameters.AddWithValue("@email", System.Convert.ToByte(dr["EMAIL"].ToString()));
+                        cmds.Parameters.AddWithValue("@email", 0);
                         cmds.Parameters.AddWithValue("@mensaje", dr["ID_MENSAJE"].ToString());
                         dbs.Open();
                         cmds.ExecuteNonQuery();

@@ -60,7 +60,7 @@ namespace ZalveNo.Tests
             try
             {
                 Assert.StartsWith("READY", smtp.StandardOutput.ReadLine());
-                Entorno.Sql("INSERT INTO SERVER_INTERNET (C_USUARIO, NOMBRE, SERVER, PUERTO, PASSWORD) VALUES (1, 'notaria@ejemplo.com', '127.0.0.1', @p, 'clave')", ("@p", puerto));
+                Entorno.Sql("INSERT INTO SERVER_INTERNET (C_USUARIO, NOMBRE, SERVER, PUERTO, PASSWORD, PRIORITARIO) VALUES (1, 'notaria@ejemplo.com', '127.0.0.1', @p, 'clave', 1)", ("@p", puerto));
                 string adjunto = Path.Combine(carpeta, "minuta.txt");
                 File.WriteAllText(adjunto, "texto de la minuta");
                 // The stand-in's certificate is self-signed.
@@ -71,6 +71,26 @@ namespace ZalveNo.Tests
                 Assert.Contains("Subject: Minuta", eml);
                 Assert.Contains("filename=minuta.txt", eml);
                 Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("texto de la minuta")), eml);
+
+                // A message of the day flagged for e-mail goes once to the user's own account, and the day still lists the rest.
+                Entorno.Sql("INSERT INTO USUARIOS (C_USUARIO, APYNOM) VALUES (1, 'Ana')");
+                Entorno.Sql("INSERT INTO FERIADOS (FECHA, DESCRIPCION) VALUES ('20270309', 'Feriado')");
+                int id = EnviarCorreo.Enviar_Mensaje(0, new DateTime(2027, 3, 9, 11, 0, 0).ToString(), false, "Enviar minuta por correo");
+                EnviarCorreo.Enviar_Mensaje_Usuarios(id, 1, false, false, true, true);
+                Func<DataGridView> agenda = () => Ui.Ejecutar(() =>
+                {
+                    var dg = new DataGridView { Width = 1000, AllowUserToAddRows = false };
+                    foreach (var c in new[] { "Hora", "Sobre", "Mensaje", "ID_MENSAJE" }) dg.Columns.Add(c, c);
+                    Mensajes_Agenda.Cargo_Mensajes(new DateTime(2027, 3, 9), dg);
+                    return dg;
+                });
+                Assert.Equal("Feriado", agenda().Rows[1].Cells["Mensaje"].Value);
+                agenda();
+                eml = File.ReadAllText(Directory.GetFiles(carpeta, "*.eml").Single(f => File.ReadAllText(f).Contains("Subject: Hoy a las 11:00")));
+                Assert.Contains("To: notaria@ejemplo.com", eml);
+                Assert.Contains("Enviar minuta por correo", eml);
+                Assert.Equal(2, Directory.GetFiles(carpeta, "*.eml").Length);
+                Assert.Equal(false, Entorno.Escalar("SELECT EMAIL FROM MENSAJES_USUARIOS WHERE ID_MENSAJE = @id", ("@id", id)));
             }
             finally
             {
