@@ -15,6 +15,14 @@ namespace ZalveNo.Tests
 {
     public class MensajesTests
     {
+        static DataGridView Agenda(DateTime fecha) => Ui.Ejecutar(() =>
+        {
+            var dg = new DataGridView { Width = 1000, AllowUserToAddRows = false };
+            foreach (var c in new[] { "Hora", "Sobre", "Mensaje", "ID_MENSAJE" }) dg.Columns.Add(c, c);
+            Mensajes_Agenda.Cargo_Mensajes(fecha, dg);
+            return dg;
+        });
+
         [Fact]
         public void MensajeParaDosUsuariosApareceEnLaAgendaDeSuFecha()
         {
@@ -25,14 +33,7 @@ namespace ZalveNo.Tests
             EnviarCorreo.Enviar_Mensaje_Usuarios(id, 1, true, false, true, false);
             EnviarCorreo.Enviar_Mensaje_Usuarios(id, 2, true, false, true, false);
 
-            Func<DataGridView> agenda = () => Ui.Ejecutar(() =>
-            {
-                var dg = new DataGridView { Width = 1000, AllowUserToAddRows = false };
-                foreach (var c in new[] { "Hora", "Sobre", "Mensaje", "ID_MENSAJE" }) dg.Columns.Add(c, c);
-                Mensajes_Agenda.Cargo_Mensajes(new DateTime(2026, 3, 10), dg);
-                return dg;
-            });
-            var propia = agenda();
+            var propia = Agenda(new DateTime(2026, 3, 10));
             Assert.Equal(2, propia.Rows.Count);
             Assert.Equal("09:30", propia.Rows[0].Cells["Hora"].Value);
             Assert.Equal("Editar", propia.Rows[0].Cells["Sobre"].Value);
@@ -41,7 +42,7 @@ namespace ZalveNo.Tests
             Assert.Equal("Feriado puente", propia.Rows[1].Cells["Mensaje"].Value);
 
             Program.Variables.WC_Usuario = 2;
-            var ajena = agenda();
+            var ajena = Agenda(new DateTime(2026, 3, 10));
             Assert.Equal("Leer", ajena.Rows[0].Cells["Sobre"].Value);
             Assert.Equal("Reunión (Mensaje de Ana)", ajena.Rows[0].Cells["Mensaje"].Value);
         }
@@ -77,15 +78,8 @@ namespace ZalveNo.Tests
                 Entorno.Sql("INSERT INTO FERIADOS (FECHA, DESCRIPCION) VALUES ('20270309', 'Feriado')");
                 int id = EnviarCorreo.Enviar_Mensaje(0, new DateTime(2027, 3, 9, 11, 0, 0).ToString(), false, "Enviar minuta por correo");
                 EnviarCorreo.Enviar_Mensaje_Usuarios(id, 1, false, false, true, true);
-                Func<DataGridView> agenda = () => Ui.Ejecutar(() =>
-                {
-                    var dg = new DataGridView { Width = 1000, AllowUserToAddRows = false };
-                    foreach (var c in new[] { "Hora", "Sobre", "Mensaje", "ID_MENSAJE" }) dg.Columns.Add(c, c);
-                    Mensajes_Agenda.Cargo_Mensajes(new DateTime(2027, 3, 9), dg);
-                    return dg;
-                });
-                Assert.Equal("Feriado", agenda().Rows[1].Cells["Mensaje"].Value);
-                agenda();
+                Assert.Equal("Feriado", Agenda(new DateTime(2027, 3, 9)).Rows[1].Cells["Mensaje"].Value);
+                Agenda(new DateTime(2027, 3, 9));
                 eml = File.ReadAllText(Directory.GetFiles(carpeta, "*.eml").Single(f => File.ReadAllText(f).Contains("Subject: Hoy a las 11:00")));
                 Assert.Contains("To: notaria@ejemplo.com", eml);
                 Assert.Contains("Enviar minuta por correo", eml);
