@@ -37,13 +37,16 @@ namespace ZalveNo
         }
 
         /// <summary>
-        /// Each call builds a new connection and replaces the field without closing the previous
-        /// one, so calling it twice leaves the first connection open until it is collected.
+        /// Each call builds a new connection and replaces the field, closing the previous one
+        /// first.
         /// </summary>
         public void Conectar()
         {
             try
             {                
+                if (myConnection != null)
+                    myConnection.Dispose();
+
                 myConnection = new OdbcConnection(connectionString);
 
                 myConnection.Open();
