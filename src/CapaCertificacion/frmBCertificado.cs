@@ -123,8 +123,7 @@ namespace ZalveNo.CapaCertificacion
                     SQLString = SQLString + "WHERE  C_GESTOR = @GESTOR " + Filtro_libro + 
                                           " AND NOTARIOS.C_REGISTRO = " + this.WC_Registro + " " + Filtro_libro;
                 else
-                    SQLString = SQLString + "WHERE  ACTAS_CERTIFICADOS.TEXTO LIKE '%' + @TEXTO + '%'"
-                                          + " AND C_GESTOR = @GESTOR" +
+                    SQLString = SQLString + "WHERE  C_GESTOR = @GESTOR" +
                                           " AND NOTARIOS.C_REGISTRO = " + this.WC_Registro + " " + Filtro_libro;
             }
             else if (BuscPor4.Checked)
