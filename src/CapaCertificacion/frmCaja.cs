@@ -213,11 +213,11 @@ namespace ZalveNo.CapaCertificacion
                     SqlDataReader RegistroN = null;
                     Conexion.Open();
                     RegistroN = ComandoN.ExecuteReader();
-                    RegistroN.Read();
+                    bool HayNotarios = RegistroN.Read();
                     // WNotarios is only built here, inside the checkBox1 block. The certificate
                     // data query further down relies on it under the same checkBox1 condition, so
                     // both blocks must keep that condition.
-                    WNotarios = "ACTAS.C_NOTARIO = " + RegistroN["C_NOTARIO"].ToString();
+                    WNotarios = HayNotarios ? "ACTAS.C_NOTARIO = " + RegistroN["C_NOTARIO"].ToString() : "1 = 0";
                     while (RegistroN.Read())
                     {
                         WNotarios = WNotarios + " OR ACTAS.C_NOTARIO = " + RegistroN["C_NOTARIO"].ToString();
@@ -239,6 +239,8 @@ namespace ZalveNo.CapaCertificacion
                     Registro.Read();
                     PB.Maximum = Convert.ToInt32(Registro["CANTIDAD"].ToString());
                 }
+                Registro.Close();
+                Conexion.Close();
             }
 
             if (checkBox2.Checked)
@@ -262,6 +264,8 @@ namespace ZalveNo.CapaCertificacion
                     Registro.Read();
                     PB.Maximum = PB.Maximum + Convert.ToInt32(Registro["CANTIDAD"].ToString());
                 }
+                Registro.Close();
+                Conexion.Close();
             }
 
             decimal Debe = 0;
@@ -818,6 +822,7 @@ namespace ZalveNo.CapaCertificacion
         private void Control_Costo(int C_ACTA, int Gestor, int C_Registro, string Fecha)
         {
             int WCertificados = 0;
+            WValor_a_Cobrar = 0;
             int WC_VALORES_CERTIFICACION = 0;
             double WIMPORTE = 0;
             int WLinea = 0;
@@ -944,10 +949,11 @@ namespace ZalveNo.CapaCertificacion
         /// <summary>
         /// Computes the expected photocopy fee into WValor_a_Cobrar. Example:
         /// CERTIFICACION_FOTOCOPIAS 200, CANT_MINIMA_FOTOCOPIAS 5, VALOR_HOJA 10 and 8 sheets give
-        /// 200 + 3*10 = 230. If no tariff is found, the field keeps its previous value.
+        /// 200 + 3*10 = 230. If no tariff is found, the field is 0.
         /// </summary>
         private void Control_Costo_Fotocopia(int C_FOTOCOPIA, int GESTOR, int C_REGISTRO, int CANTIDAD_HOJAS, string FECHA)
         {
+            WValor_a_Cobrar = 0;
             SqlConnection Conexion = new SqlConnection(Program.Variables.WBaseMG);
             SqlDataReader Registro = null;
             String Consulta = "";
