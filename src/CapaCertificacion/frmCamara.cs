@@ -139,7 +139,15 @@ namespace ZalveNo.CapaCertificacion
                 // The frame is cloned because AForge reuses or disposes the frame bitmap once this
                 // handler returns. The handler runs on the capture thread, not the UI thread.
                 Bitmap img = (Bitmap)eventArgs.Frame.Clone();
-                EspacioCamara.Image = img;
+                // The image is swapped on the UI thread. The previous frame is released unless a
+                // side still shows it.
+                BeginInvoke(new Action(() =>
+                {
+                    Image anterior = EspacioCamara.Image;
+                    EspacioCamara.Image = img;
+                    if (anterior != null && anterior != Imagen1.Image && anterior != Imagen2.Image)
+                        anterior.Dispose();
+                }));
             }
             catch
             {
@@ -287,7 +295,7 @@ namespace ZalveNo.CapaCertificacion
                             new_width,
                             new_height
                             );
-                    srcW = new Bitmap(target_width, target_width);
+                    srcW = new Bitmap(new_width, new_height);
                     gc = Graphics.FromImage(srcW);
                     gc.DrawImage(EspacioCamara.Image, sourceRect, targetRect, GraphicsUnit.Pixel);
                     pictureCopia.Image = srcW;
