@@ -213,6 +213,8 @@ namespace ZalveNo.CapaCertificacion {
                     textBox2.Visible = false;
                 FCertificado.Visible = true;
             }
+
+            conexion.Close();
         }
 
         /// <summary>
@@ -264,12 +266,11 @@ namespace ZalveNo.CapaCertificacion {
                     if (suspende == "") suspende = row.Cells["CODIGO"].Value.ToString();
                     else suspende = suspende + ", " + row.Cells["CODIGO"].Value.ToString();
                 }
-                // Rows are written back to WdtPartes at the same row index, so the two grids must
-                // keep the same row order.
+                // Rows are written back to the WdtPartes row whose index is kept in CODIGO.
                 if (row.Cells["TIPO_C_V"].Value.ToString().Substring(0, 1) == "C")
-                    WdtPartes.Rows[row.Index].Cells["TIPO_C_V"].Value = 2;
+                    WdtPartes.Rows[Convert.ToInt32(row.Cells["CODIGO"].Value)].Cells["TIPO_C_V"].Value = 2;
                 else
-                    WdtPartes.Rows[row.Index].Cells["TIPO_C_V"].Value = 1;
+                    WdtPartes.Rows[Convert.ToInt32(row.Cells["CODIGO"].Value)].Cells["TIPO_C_V"].Value = 1;
             }
 
             // At least one requester must be marked. Otherwise the dialog stays open and WArray is
@@ -425,9 +426,9 @@ namespace ZalveNo.CapaCertificacion {
             CantPartes_Com = 0;
             CantPartes_Ven = 0;
 
-            for (int y = 0; y < WdtPartes.Rows.Count; y++) {
+            for (int y = 0; y < dtReq.Rows.Count; y++) {
                 
-                if (WRequirentes.IndexOf(Convert.ToString(y)) >= 0 || WTipo == "A") {
+                if (WRequirentes.IndexOf(Convert.ToString(dtReq.Rows[y].Cells["CODIGO"].Value)) >= 0 || WTipo == "A") {
                     if (dtReq.Rows[y].Cells["TIPO_C_V"].Value == "Comprador")
                         CantPartes_Com++;
                     else
@@ -625,6 +626,8 @@ namespace ZalveNo.CapaCertificacion {
                         textBox3.Text = Buscador["TEXTO"].ToString().Trim();
                     }
                 }
+
+                conexion.Close();
             }
         }
 
@@ -639,9 +642,9 @@ namespace ZalveNo.CapaCertificacion {
                 CantPartes_Com = 0;
                 CantPartes_Ven = 0;
 
-                for (int y = 0; y < WdtPartes.Rows.Count; y++) {
+                for (int y = 0; y < dtReq.Rows.Count; y++) {
 
-                    if (WRequirentes.IndexOf(Convert.ToString(y)) >= 0 || WTipo == "A") {
+                    if (WRequirentes.IndexOf(Convert.ToString(dtReq.Rows[y].Cells["CODIGO"].Value)) >= 0 || WTipo == "A") {
                         if (dtReq.Rows[y].Cells["TIPO_C_V"].Value == "Comprador")
                             CantPartes_Com++;
                         else
