@@ -48,14 +48,14 @@ namespace ZalveNo.CapaCertificacion
                 // first row read is the immediately preceding act. Its signing date is the lower
                 // bound for this act.
                 MGComando = new SqlCommand("select * from ACTAS WHERE  C_LIBRO = " + WC_LIBRO + " AND ACTA < " + textBox2.Text + "  order by acta desc", MGConexion);
+                WC_FECHA_ANT = "";
                 MGConexion.Open();
                 registro = MGComando.ExecuteReader();
                 if (registro.HasRows)
                 {
                     registro.Read();
-                    // WC_FECHA_ANT is not cleared before the query. If no earlier act exists, it
-                    // keeps whatever value it already held, and that value is what the date check
-                    // below compares against.
+                    // WC_FECHA_ANT is cleared before the query. If no earlier act exists, it
+                    // stays empty and the date check below is skipped.
                     WC_FECHA_ANT = registro["FECHA"].ToString();
                 }
                 MGConexion.Close();
@@ -67,10 +67,9 @@ namespace ZalveNo.CapaCertificacion
                 }
                 else
                 {
-                    // The ordering is descending here as well, so the first row read is the
-                    // highest-numbered later act, not the next one. The date read from it is the
-                    // upper bound for this signing date.
-                    MGComando = new SqlCommand("select * from ACTAS WHERE  C_LIBRO = " + WC_LIBRO + " AND ACTA > " + textBox2.Text + " order by acta desc", MGConexion);
+                    // The ordering is ascending here, so the first row read is the next act.
+                    // The date read from it is the upper bound for this signing date.
+                    MGComando = new SqlCommand("select * from ACTAS WHERE  C_LIBRO = " + WC_LIBRO + " AND ACTA > " + textBox2.Text + " order by acta asc", MGConexion);
                     MGConexion.Open();
                     registro = MGComando.ExecuteReader();
                     if (registro.HasRows)
@@ -439,9 +438,9 @@ namespace ZalveNo.CapaCertificacion
                 pComando2.Parameters.Add("@TIPO", System.Data.SqlDbType.NVarChar).Value = "C";
                 pComando2.Parameters.Add("@C_TIPO", System.Data.SqlDbType.Int).Value = WC_ACTA;
                 pComando2.Parameters.Add("@FECHA", System.Data.SqlDbType.Date).Value = Convert.ToDateTime(Fecha.Text);
-                // Only ',' is turned into '.', so a payment typed with a thousands dot such as
-                // "1.234,50" fails to parse here, although the amount to charge accepts that form.
-                pComando2.Parameters.Add("@IMPORTE", System.Data.SqlDbType.Decimal).Value = Convert.ToDouble(textPago.Text.Replace(",","."), CultureInfo.InvariantCulture);
+                // The payment is read like the amount to charge, with '.' as thousands separator
+                // and ',' as decimal separator, so "1.234,50" becomes 1234.50.
+                pComando2.Parameters.Add("@IMPORTE", System.Data.SqlDbType.Decimal).Value = Convert.ToDouble(textPago.Text.Replace(".", "").Replace(",","."), CultureInfo.InvariantCulture);
                 pComando2.Parameters.Add("@C_CONCEPTO_FACTURACION", System.Data.SqlDbType.NVarChar).Value = "COBRANZA";
                 pComando2.CommandType = System.Data.CommandType.StoredProcedure;
                 pConexion2.Open();
@@ -613,7 +612,7 @@ namespace ZalveNo.CapaCertificacion
                     if (dtPartes.CurrentRow.Cells["NDOCUMENTO"].Value != null) Cargo_Imagen(dtPartes.CurrentRow.Cells["NDOCUMENTO"].Value.ToString().Replace(".", ""));
                     break;
                 case "DIGITALIZAR":
-                    frmEscaneo frm3 = new frmEscaneo(dtPartes.CurrentRow.Cells["NDOCUMENTO"].Value.ToString().Replace(".", ""), dtPartes.CurrentRow.Cells["LETRA_EJEMPLAR"].Value.ToString().Replace(".", ""), true);
+                    frmEscaneo frm3 = new frmEscaneo(Convert.ToString(dtPartes.CurrentRow.Cells["NDOCUMENTO"].Value).Replace(".", ""), Convert.ToString(dtPartes.CurrentRow.Cells["LETRA_EJEMPLAR"].Value).Replace(".", ""), true);
                     frm3.ShowDialog();
                     break;
                 case "BLEYENDA":
