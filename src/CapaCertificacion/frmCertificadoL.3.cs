@@ -359,7 +359,7 @@ namespace ZalveNo.CapaCertificacion
         /// </summary>
         private void dtCertificado_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             { 
                 string WC = dtCertificado.Columns[e.ColumnIndex].Name;
                 if (dtPartes.Rows.Count > 0)
