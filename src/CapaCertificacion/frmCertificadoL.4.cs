@@ -44,12 +44,11 @@ namespace ZalveNo.CapaCertificacion
             if (myreader.HasRows)
             {
                 myreader.Read();
-                // Options are only ever switched on here, never off, so a box checked for an
-                // earlier notary stays checked when the new notary's column is false.
-                if (Convert.ToBoolean(myreader["MAYUSCULA_APELLIDO_CERT"])) MAYUSCULA_APELLIDO_CERT.Checked = true;
-                if (Convert.ToBoolean(myreader["MAYUSCULA_NOMBRES_CERT"])) MAYUSCULA_NOMBRES_CERT.Checked = true;
-                if (Convert.ToBoolean(myreader["MAYUSCULA_APELLIDO_PARTES"])) MAYUSCULA_APELLIDO_PARTES.Checked = true;
-                if (Convert.ToBoolean(myreader["MAYUSCULA_NOMBRES_PARTES"])) MAYUSCULA_NOMBRES_PARTES.Checked = true;
+                // Each option is set to the selected notary's stored value, on or off.
+                MAYUSCULA_APELLIDO_CERT.Checked = Convert.ToBoolean(myreader["MAYUSCULA_APELLIDO_CERT"]);
+                MAYUSCULA_NOMBRES_CERT.Checked = Convert.ToBoolean(myreader["MAYUSCULA_NOMBRES_CERT"]);
+                MAYUSCULA_APELLIDO_PARTES.Checked = Convert.ToBoolean(myreader["MAYUSCULA_APELLIDO_PARTES"]);
+                MAYUSCULA_NOMBRES_PARTES.Checked = Convert.ToBoolean(myreader["MAYUSCULA_NOMBRES_PARTES"]);
                 // The notary's certificate version is kept globally so other forms use the version
                 // of the last notary selected.
                 Program.Variables.WVersion_Certificado = Convert.ToInt32(myreader["C_VERSION_CERTIFICADO"].ToString());
@@ -189,11 +188,11 @@ namespace ZalveNo.CapaCertificacion
                         }
                         dtPartes.Rows[Xn].Cells["APELLIDO"].Value = SQLLector["APELLIDO"].ToString();
                         dtPartes.Rows[Xn].Cells["NOMBRES"].Value = SQLLector["NOMBRES"].ToString();
-                        dtPartes.Rows[Xn].Cells["NACIONALIDAD"].Value = Convert.ToInt32(SQLLector["C_NACIONALIDAD"].ToString());
-                        dtPartes.Rows[Xn].Cells["ESTADO_CIVIL"].Value = Convert.ToInt32(SQLLector["C_ESTADO_CIVIL"].ToString());
-                        dtPartes.Rows[Xn].Cells["FECHA_NACIMIENTO"].Value = Convert.ToDateTime(SQLLector["FEC_NAC"]).ToShortDateString();
+                        if (SQLLector["C_NACIONALIDAD"] != DBNull.Value) dtPartes.Rows[Xn].Cells["NACIONALIDAD"].Value = Convert.ToInt32(SQLLector["C_NACIONALIDAD"].ToString());
+                        if (SQLLector["C_ESTADO_CIVIL"] != DBNull.Value) dtPartes.Rows[Xn].Cells["ESTADO_CIVIL"].Value = Convert.ToInt32(SQLLector["C_ESTADO_CIVIL"].ToString());
+                        if (SQLLector["FEC_NAC"] != DBNull.Value) dtPartes.Rows[Xn].Cells["FECHA_NACIMIENTO"].Value = Convert.ToDateTime(SQLLector["FEC_NAC"]).ToShortDateString();
                         dtPartes.Rows[Xn].Cells["DIRECCION"].Value = SQLLector["DIRECCION"].ToString();
-                        dtPartes.Rows[Xn].Cells["TDOCUMENTO"].Value = Convert.ToInt32(SQLLector["C_DOCUMENTO"].ToString());
+                        if (SQLLector["C_DOCUMENTO"] != DBNull.Value) dtPartes.Rows[Xn].Cells["TDOCUMENTO"].Value = Convert.ToInt32(SQLLector["C_DOCUMENTO"].ToString());
                         // Document numbers that are all digits once '.' is removed are reformatted
                         // with group separators; others are shown as stored.
                         if (!Varias.EsNumero(SQLLector["NDOCUMENTO"].ToString().Replace(".", "")))
@@ -325,6 +324,7 @@ namespace ZalveNo.CapaCertificacion
             }
 
             Program.Variables.WArray = myreader["DIGITALIZACION"].ToString();
+            mycon.Close();
             string WApellidoMaterno = "";
             string WApellidoPaterno = "";
 
