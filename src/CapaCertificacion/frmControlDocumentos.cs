@@ -294,10 +294,10 @@ namespace ZalveNo.CapaCertificacion
                 if (Convert.ToBoolean(rw.Cells[0].EditedFormattedValue))
                 {
 
-                    // The dialog receives the image id of the grid's current row, and its closing
+                    // The dialog receives the image id of the checked row, and its closing
                     // handler reads the result back from Program.Variables.WArray before this
                     // method reloads the grid.
-                    frmCambiarDocumento fr = new frmCambiarDocumento(Convert.ToInt32(dtImagenes.CurrentRow.Cells["C_IMAGEN"].Value.ToString()));
+                    frmCambiarDocumento fr = new frmCambiarDocumento(Convert.ToInt32(rw.Cells["C_IMAGEN"].Value.ToString()));
                     fr.FormClosed += new FormClosedEventHandler(frmCambiarDocumento_FormClosed);
                     fr.ShowDialog();
                     Result = true;
@@ -359,7 +359,7 @@ namespace ZalveNo.CapaCertificacion
                         string NuevoNombre2, NuevoNombre3;
                         NuevoNombre = "";
                         AntiguoNombre = "";
-                        WId = dtImagenes.CurrentRow.Cells["C_IMAGEN"].Value.ToString();
+                        WId = rw.Cells["C_IMAGEN"].Value.ToString();
                         NuevoNombre2 = "";
                         NuevoNombre3 = "";
                         SqlCommand SQLComando4 = new SqlCommand();
@@ -370,17 +370,17 @@ namespace ZalveNo.CapaCertificacion
                         SQLComando4.Parameters.AddWithValue("@DOCUMENTO", WDescri);
                         SQLComando4.Parameters.AddWithValue("@C_DOCUMENTO", WCT);
                         SQLComando4.Parameters.AddWithValue("@EJEMPLAR", WEjemplar);
-                        if (dtImagenes.CurrentRow.Cells["DA"].Value.ToString() != "")
+                        if (rw.Cells["DA"].Value.ToString() != "")
                         {
-                            AntiguoNombre = dtImagenes.CurrentRow.Cells["DA"].Value.ToString();
+                            AntiguoNombre = rw.Cells["DA"].Value.ToString();
                         }
-                        if (dtImagenes.CurrentRow.Cells["DR"].Value.ToString() != "")
+                        if (rw.Cells["DR"].Value.ToString() != "")
                         {
-                            NuevoNombre2 = dtImagenes.CurrentRow.Cells["DR"].Value.ToString();
+                            NuevoNombre2 = rw.Cells["DR"].Value.ToString();
                         }
-                        if (dtImagenes.CurrentRow.Cells["HU"].Value.ToString() != "")
+                        if (rw.Cells["HU"].Value.ToString() != "")
                         {
-                            NuevoNombre3 = dtImagenes.CurrentRow.Cells["HU"].Value.ToString();
+                            NuevoNombre3 = rw.Cells["HU"].Value.ToString();
                         }
                         if (AntiguoNombre != "")
                         {
@@ -391,12 +391,19 @@ namespace ZalveNo.CapaCertificacion
                                 // RenameFile takes only a name, so the file stays in its current
                                 // folder.
                                 NuevoNombre = "A " + WCodigo + WDescri + "-" + WId + ".jpg";
-                                Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(AntiguoNombre, NuevoNombre);
-                                // The column is set only after RenameFile returns; if the rename
-                                // throws, the UPDATE never runs and earlier renames for this row
-                                // stay on disk.
-                                wSql = wSql + ", NOMBRE_A = @NOMBRE_A";
-                                SQLComando4.Parameters.AddWithValue("@NOMBRE_A", NuevoNombre);
+                                try
+                                {
+                                    Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(AntiguoNombre, NuevoNombre);
+                                    // The column is set only after RenameFile returns; if the rename
+                                    // throws, that column keeps its old name and the UPDATE still
+                                    // runs for the other columns.
+                                    wSql = wSql + ", NOMBRE_A = @NOMBRE_A";
+                                    SQLComando4.Parameters.AddWithValue("@NOMBRE_A", NuevoNombre);
+                                }
+                                catch (Exception ex)
+                                {
+                                    MessageBox.Show(ex.Message);
+                                }
                             }
                         }
                         if (NuevoNombre2 != "")
@@ -404,9 +411,16 @@ namespace ZalveNo.CapaCertificacion
                             if (System.IO.File.Exists(NuevoNombre2))
                             {
                                 NuevoNombre = "R " + WCodigo + WDescri + "-" + WId + ".jpg";
-                                Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(NuevoNombre2, NuevoNombre);
-                                wSql = wSql + ", NOMBRE_R = @NOMBRE_R";
-                                SQLComando4.Parameters.AddWithValue("@NOMBRE_R", NuevoNombre);
+                                try
+                                {
+                                    Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(NuevoNombre2, NuevoNombre);
+                                    wSql = wSql + ", NOMBRE_R = @NOMBRE_R";
+                                    SQLComando4.Parameters.AddWithValue("@NOMBRE_R", NuevoNombre);
+                                }
+                                catch (Exception ex)
+                                {
+                                    MessageBox.Show(ex.Message);
+                                }
                             }
                         }
                         if (NuevoNombre3 != "")
@@ -414,16 +428,23 @@ namespace ZalveNo.CapaCertificacion
                             if (System.IO.File.Exists(NuevoNombre3))
                             {
                                 NuevoNombre = "H " + WCodigo + WDescri + "-" + WId + ".jpg";
-                                Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(NuevoNombre3, NuevoNombre);
-                                wSql = wSql + ", NOMBRE_H = @NOMBRE_H";
-                                SQLComando4.Parameters.AddWithValue("@NOMBRE_H", NuevoNombre);
+                                try
+                                {
+                                    Microsoft.VisualBasic.FileIO.FileSystem.RenameFile(NuevoNombre3, NuevoNombre);
+                                    wSql = wSql + ", NOMBRE_H = @NOMBRE_H";
+                                    SQLComando4.Parameters.AddWithValue("@NOMBRE_H", NuevoNombre);
+                                }
+                                catch (Exception ex)
+                                {
+                                    MessageBox.Show(ex.Message);
+                                }
                             }
                         }
                         SqlConnection SQLConexion4 = new SqlConnection(Program.Variables.WBaseMG);
 
                         // The id comes from the grid cell converted to int, so only digits reach
                         // the statement text.
-                        wSql = wSql + " WHERE ID_IMAGEN = " + Convert.ToInt32(dtImagenes.CurrentRow.Cells["C_IMAGEN"].Value.ToString());
+                        wSql = wSql + " WHERE ID_IMAGEN = " + Convert.ToInt32(rw.Cells["C_IMAGEN"].Value.ToString());
                         SQLComando4.CommandText = wSql;
                         SQLComando4.Connection = SQLConexion4;
                         SQLConexion4.Open();
