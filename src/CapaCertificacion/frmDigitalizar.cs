@@ -117,7 +117,13 @@ namespace ZalveNo.CapaCertificacion
                 // NewFrame is raised on the capture thread, and the frame is only valid inside the
                 // handler, so it is cloned before being handed to the picture box.
                 Bitmap imagen = (Bitmap)eventArgs.Frame.Clone();
-                EspacioCamara.Image = imagen;
+                EspacioCamara.BeginInvoke(new Action(() =>
+                {
+                    Image anterior = EspacioCamara.Image;
+                    EspacioCamara.Image = imagen;
+                    if (anterior != null)
+                        anterior.Dispose();
+                }));
             }
             catch (Exception)
             { }
@@ -267,7 +273,7 @@ namespace ZalveNo.CapaCertificacion
             // * 14 / 100 = 67.
             int per = (100 * Imagen1.Width) / EspacioCamara.Width;
             Imagen1.Height = (EspacioCamara.Height * per) / 100;
-            Imagen1.Image = EspacioCamara.Image;
+            Imagen1.Image = EspacioCamara.Image == null ? null : (Image)EspacioCamara.Image.Clone();
 
             // Closes any frmEscaneoAnverso that is already open, so only the newest capture is
             // shown, then breaks before the loop can go on over the changed collection.
