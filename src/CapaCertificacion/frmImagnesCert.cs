@@ -124,7 +124,13 @@ namespace ZalveNo.CapaCertificacion
 
             // si queremos ver sólo ficheros de cierto tipo, hay que añadir un filtro:
 
-            string[] fileArray = Directory.GetFiles(path, "R" + WR + "L" + WL + "A" + WA + "F" + WF + "*.Jpeg");
+            string patron = "R" + WR + "L" + WL + "A" + WA + "F" + WF;
+            string[] fileArray = Array.FindAll(Directory.GetFiles(path, patron + "*.Jpeg"), f =>
+            {
+                string nombre = Path.GetFileNameWithoutExtension(f);
+                return string.Equals(nombre, patron, StringComparison.OrdinalIgnoreCase)
+                    || nombre.StartsWith(patron + "-", StringComparison.OrdinalIgnoreCase);
+            });
 
             foreach (string filename in fileArray)
             {
