@@ -75,7 +75,6 @@ namespace ZalveNo.CapaCertificacion
                 // runs it again.
                 cmd.ExecuteNonQuery();
                 dr = cmd.ExecuteReader();
-                int h = 0;
                 while (dr.Read())
                 {
                     System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(Program.Variables.WBaseMG);
@@ -95,7 +94,7 @@ namespace ZalveNo.CapaCertificacion
                     {
                         // The node key is the column name, which Confirmar_Click later uses as the
                         // column to update; the description only supplies the visible text.
-                        ListR.Nodes.Add(dr["COLUMN_NAME"].ToString(), drC["propval"].ToString());
+                        if (!ListR.Nodes.ContainsKey(dr["COLUMN_NAME"].ToString())) ListR.Nodes.Add(dr["COLUMN_NAME"].ToString(), drC["propval"].ToString());
                     }
                     cn.Close();
                     cmdP = new System.Data.SqlClient.SqlCommand("SELECT * FROM T_CERTIFICADOS WHERE C_TIPO = " + WC_TIPO + " AND C_VERSION_CERTIFICADO = " + WC_VERSION, cn);
@@ -104,14 +103,12 @@ namespace ZalveNo.CapaCertificacion
                     drC = cmdP.ExecuteReader();
                     while (drC.Read())
                     {
-                        // Node h was added in the loop above only if the column has a description
-                        // (extended property), so h matches the node only when every bit column
-                        // has exactly one description; otherwise a checkbox lands on the wrong
-                        // field or the index runs past the node count.
-                        if (Convert.ToBoolean(drC[dr["COLUMN_NAME"].ToString()].ToString())) ListR.Nodes[h].Checked = true;
+                        // The node was added in the loop above only if the column has a description
+                        // (extended property), so it is looked up by column name and a column
+                        // without a node is skipped.
+                        if (Convert.ToBoolean(drC[dr["COLUMN_NAME"].ToString()].ToString()) && ListR.Nodes.ContainsKey(dr["COLUMN_NAME"].ToString())) ListR.Nodes[dr["COLUMN_NAME"].ToString()].Checked = true;
                     }
                     cn.Close();
-                    h++;
                 }
             }
             finally
@@ -161,7 +158,6 @@ namespace ZalveNo.CapaCertificacion
                 cnnMaster.Open();
                 cmd.ExecuteNonQuery();
                 dr = cmd.ExecuteReader();
-                int h = 0;
                 while (dr.Read())
                 {
                     System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(Program.Variables.WBaseMG);
@@ -179,7 +175,7 @@ namespace ZalveNo.CapaCertificacion
                     drC = cmdP.ExecuteReader();
                     while (drC.Read())
                     {
-                        ListR1.Nodes.Add(dr["COLUMN_NAME"].ToString(), drC["propval"].ToString());
+                        if (!ListR1.Nodes.ContainsKey(dr["COLUMN_NAME"].ToString())) ListR1.Nodes.Add(dr["COLUMN_NAME"].ToString(), drC["propval"].ToString());
                     }
                     cn.Close();
                     cmdP = new System.Data.SqlClient.SqlCommand("SELECT * FROM T_CERTIFICADOS_VEHICULOS WHERE C_TIPO = " + WC_TIPO, cn);
@@ -188,13 +184,12 @@ namespace ZalveNo.CapaCertificacion
                     drC = cmdP.ExecuteReader();
                     while (drC.Read())
                     {
-                        // Same pairing as the requester list: h counts bit columns while nodes
-                        // exist only for described columns, so an undescribed or doubly described
-                        // column shifts every later checkbox.
-                        if (Convert.ToBoolean(drC[dr["COLUMN_NAME"].ToString()].ToString())) ListR1.Nodes[h].Checked = true;
+                        // Same lookup as the requester list: nodes exist only for described
+                        // columns, so the node is found by column name and an undescribed column
+                        // is skipped.
+                        if (Convert.ToBoolean(drC[dr["COLUMN_NAME"].ToString()].ToString()) && ListR1.Nodes.ContainsKey(dr["COLUMN_NAME"].ToString())) ListR1.Nodes[dr["COLUMN_NAME"].ToString()].Checked = true;
                     }
                     cn.Close();
-                    h++;
                 }
             }
             finally
