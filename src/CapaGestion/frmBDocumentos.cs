@@ -183,8 +183,8 @@ namespace ZalveNo.CapaGestion
 				}
 
 				// The pattern matches any file containing the padded case number anywhere in its
-				// name. If the half-month folder does not exist, GetFiles throws.
-				files = System.IO.Directory.GetFiles(WDir_Path, "*" + WC_ASUNTO.ToString("00000")+"*.*");
+				// name. If the half-month folder does not exist, no PDF is listed.
+				files = System.IO.Directory.Exists(WDir_Path) ? System.IO.Directory.GetFiles(WDir_Path, "*" + WC_ASUNTO.ToString("00000")+"*.*") : new string[0];
 
 				foreach (string file in files)
 				{
@@ -361,6 +361,7 @@ namespace ZalveNo.CapaGestion
 				WCon.Close();
 				// Agrego documentos varios asociados al asunto
 				LV1.Groups.Add(WGrupoArba);
+			}
 
 				SqlConnection WCond = new SqlConnection(Program.Variables.WBaseMG);
 
@@ -441,7 +442,6 @@ namespace ZalveNo.CapaGestion
 					LV1.Groups.Add(WGrupoFac);
 				}
 				WCond.Close();
-			}
 			// With nothing listed, the whole context menu is disabled.
 			if (LV1.Items.Count == 0) Menu.Enabled = false; else Menu.Enabled = true;
 
@@ -556,6 +556,7 @@ namespace ZalveNo.CapaGestion
 		/// </summary>
 		private void MDesasociar_Click(object sender, EventArgs e)
 		{
+			if (LV1.SelectedItems.Count == 0) return;
 			string WQuery = "";
 			// The key is rebuilt as "name.ext" from the first two columns.
 			string WNombre = LV1.SelectedItems[0].SubItems[0].Text + "." + LV1.SelectedItems[0].SubItems[1].Text;
@@ -745,6 +746,7 @@ namespace ZalveNo.CapaGestion
 		/// </summary>
 		private void Borrar_Documento()
 		{
+			if (LV1.SelectedItems.Count == 0) return;
 			string WQuery="";
 			string WNombre = LV1.SelectedItems[0].SubItems[0].Text + "." + LV1.SelectedItems[0].SubItems[1].Text;
 
@@ -864,7 +866,7 @@ namespace ZalveNo.CapaGestion
 				}
 				else
 				{
-					string doc_completo = (openFileDialog1.FileName);
+					string doc_completo = System.IO.Path.GetFileName(openFileDialog1.FileName);
 
 					SqlConnection WCon = new SqlConnection(Program.Variables.WBaseMG);
 
@@ -873,7 +875,7 @@ namespace ZalveNo.CapaGestion
 					SqlCommand WCmd = new SqlCommand(WQuery,WCon);   
 					WCmd.Parameters.AddWithValue("@DESCRIPCION", WCliente);
 					WCmd.Parameters.AddWithValue("@C_ASUNTO", WC_ASUNTO.ToString());
-					// NOMBRE is saved as the full path chosen in the dialog.
+					// NOMBRE is saved as the bare file name chosen in the dialog.
 					WCmd.Parameters.AddWithValue("@NOMBRE", doc_completo);
 
 					WCon.Open();
@@ -909,8 +911,8 @@ namespace ZalveNo.CapaGestion
                     string WNombreArchivo = Program.Variables.WDocumentosVarios + System.IO.Path.Combine(openFileDialog1.SafeFileName);
 
 					// If the target file exists and is already linked to this case, the attach
-					// stops. If it exists but is not linked, the existing file is linked without
-					// copying.
+					// stops. If it exists but is not linked, it is linked without copying only
+					// when it is the chosen file itself; otherwise the attach stops.
 					if (System.IO.File.Exists(WNombreArchivo) == true)
 					{
 						SqlConnection WConV = new SqlConnection(Program.Variables.WBaseMG);
@@ -920,7 +922,7 @@ namespace ZalveNo.CapaGestion
 						SqlDataReader WReaderV = null;
 						WConV.Open();
 						WReaderV = WCmdV.ExecuteReader();
-						if (WReaderV.HasRows)
+						if (WReaderV.HasRows || !string.Equals(System.IO.Path.GetFullPath(doc_completo), System.IO.Path.GetFullPath(WNombreArchivo), StringComparison.OrdinalIgnoreCase))
 						{
 							System.Windows.Forms.MessageBox.Show("El archivo " + openFileDialog1.FileName + " que desea copiar existe, cambie su nombre y vuelva a intentar", "Mensaje de archivo existente");
 							return;
@@ -984,7 +986,7 @@ namespace ZalveNo.CapaGestion
                         SqlDataReader WReaderV = null;
                         WConV.Open();
                         WReaderV = WCmdV.ExecuteReader();
-                        if (WReaderV.HasRows)
+                        if (WReaderV.HasRows || !string.Equals(System.IO.Path.GetFullPath(doc_completo), System.IO.Path.GetFullPath(WNombreArchivo), StringComparison.OrdinalIgnoreCase))
                         {
                             System.Windows.Forms.MessageBox.Show("El archivo " + openFileDialog1.FileName + " que desea copiar existe, cambie su nombre y vuelva a intentar", "Mensaje de archivo existente");
                             return;
