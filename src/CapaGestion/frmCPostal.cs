@@ -386,8 +386,8 @@ namespace ZalveNo.CapaGestion
                     BaseMG.Open();
                     leer = BuscarDato.ExecuteReader();
                     // Only the first row is used, and ORDER BY C_ALTURA makes it the range with
-                    // the lowest C_ALTURA. When nothing matches, the code boxes keep their
-                    // previous values and Copiar keeps its previous visibility.
+                    // the lowest C_ALTURA. When nothing matches, the code boxes are cleared
+                    // and Copiar is hidden.
                     if (leer.HasRows)
                     {
                         leer.Read();
@@ -418,6 +418,12 @@ namespace ZalveNo.CapaGestion
                         }
                         BaseMG1.Close();
                         Copiar.Visible = true;
+                    }
+                    else
+                    {
+                        textBox1.Text = "";
+                        textBox2.Text = "";
+                        Copiar.Visible = false;
                     }
                     BaseMG.Close();
                     System.Windows.Forms.Cursor.Current = Cursors.Default;
