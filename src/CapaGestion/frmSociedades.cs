@@ -474,7 +474,7 @@ namespace ZalveNo.CapaGestion
                     comboT_SOCIEDAD.SelectedValue = Convert.ToInt32(reader["C_T_SOCIEDAD"].ToString());
                     comboRPI.SelectedValue = Convert.ToInt32(reader["C_SOCIEDAD_RPI"].ToString());
 
-                    comboInscripcion.SelectedValue = Convert.ToInt32(reader["C_PROVINCIA_INSCRIPCION"].ToString());
+                    comboIncripcion.SelectedValue = Convert.ToInt32(reader["C_PROVINCIA_INSCRIPCION"].ToString());
                     textBox3.Text = reader["NOMBRE_FANTASIA"].ToString();
                     textBox2.Text = reader["INSCRIPCION"].ToString();
                     // A stored start date in year 1900 or earlier means the date was not given. In
@@ -510,7 +510,7 @@ namespace ZalveNo.CapaGestion
                     cmd.Parameters["@NOMBRE_FANTASIA"].Value = textBox3.Text.Trim();
                     DateTime Fecha = Convert.ToDateTime(FechaINICIO.Text);
                     cmd.Parameters["@INICIO_ACTIVIDAD"].Value = Fecha;
-                    cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboInscripcion.SelectedValue);
+                    cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboIncripcion.SelectedValue);
                     cmd.Parameters["@INSCRIPCION"].Value = textBox2.Text.Trim();
                     cmd.Parameters["@C_SOCIEDAD_RPI"].Value = Convert.ToInt32(comboRPI.SelectedValue);
 
@@ -791,7 +791,7 @@ namespace ZalveNo.CapaGestion
             {
                 SqlCommand cmd = new SqlCommand("InsertarClientes", sqlConn);
                 cmd.Parameters.Add("@ID_CLIENTE", SqlDbType.Int).Direction = ParameterDirection.Output;
-                cmd.Parameters.Add("@APELLIDO", SqlDbType.NVarChar).Value = textBox1.Text.Trim().Replace("'", "''");
+                cmd.Parameters.Add("@APELLIDO", SqlDbType.NVarChar).Value = textBox1.Text.Trim();
                 cmd.Parameters.Add("@NOMBRES", SqlDbType.NVarChar).Value = "";
                 // Companies have no birth date, so the placeholder 1800-01-01 is stored.
                 cmd.Parameters.Add("@FEC_NAC", SqlDbType.DateTime).Value = Convert.ToDateTime("1800-01-01");
@@ -811,8 +811,8 @@ namespace ZalveNo.CapaGestion
                 cmd.Parameters.Add("@NOMBRES_CONYUGE", SqlDbType.NVarChar).Value = "";
                 cmd.Parameters.Add("@C_ESTADO_CIVIL", SqlDbType.Int).Value = 1;
                 cmd.Parameters.Add("@C_NUPCIAS", SqlDbType.Int).Value = 0;
-                cmd.Parameters.Add("@EMPRESA", SqlDbType.NVarChar).Value = textBox3.Text.Trim().Replace("'", "''");
-                cmd.Parameters.Add("@PREFIJO", SqlDbType.NVarChar).Value = textBox1.Text.Trim().Replace("'", "''");
+                cmd.Parameters.Add("@EMPRESA", SqlDbType.NVarChar).Value = textBox3.Text.Trim();
+                cmd.Parameters.Add("@PREFIJO", SqlDbType.NVarChar).Value = textBox1.Text.Trim();
 
                 cmd.Parameters.Add("@REDACCION", SqlDbType.NVarChar).Value = "";
                 cmd.Parameters.Add("@POLITICO", SqlDbType.Bit).Value = 0;
@@ -848,21 +848,23 @@ namespace ZalveNo.CapaGestion
 
                 //DATOS SOCIEDAD
 
-                cmd = new SqlCommand("INSERT INTO CLIENTES_SOCIEDAD (C_CLIENTE, C_T_SOCIEDAD, NOMBRE_FANTASIA, INICIO_ACTIVIDAD, C_PROVINCIA_INSCRIPCION, INSCRIPCION) VALUES (@C_CLIENTE, @C_T_SOCIEDAD, @NOMBRE_FANTASIA, @INICIO_ACTIVIDAD, @C_PROVINCIA_INSCRIPCION, @INSCRIPCION)", sqlConn);
+                cmd = new SqlCommand("INSERT INTO CLIENTES_SOCIEDAD (C_CLIENTE, C_T_SOCIEDAD, NOMBRE_FANTASIA, INICIO_ACTIVIDAD, C_PROVINCIA_INSCRIPCION, INSCRIPCION, C_SOCIEDAD_RPI) VALUES (@C_CLIENTE, @C_T_SOCIEDAD, @NOMBRE_FANTASIA, @INICIO_ACTIVIDAD, @C_PROVINCIA_INSCRIPCION, @INSCRIPCION, @C_SOCIEDAD_RPI)", sqlConn);
                 cmd.Parameters.Add("@C_CLIENTE", SqlDbType.Int);
                 cmd.Parameters.Add("@C_T_SOCIEDAD", SqlDbType.Int);
                 cmd.Parameters.Add("@NOMBRE_FANTASIA", SqlDbType.NVarChar);
                 cmd.Parameters.Add("@INICIO_ACTIVIDAD", SqlDbType.DateTime);
                 cmd.Parameters.Add("@C_PROVINCIA_INSCRIPCION", SqlDbType.Int);
                 cmd.Parameters.Add("@INSCRIPCION", SqlDbType.NVarChar);
+                cmd.Parameters.Add("@C_SOCIEDAD_RPI", SqlDbType.Int);
 
                 cmd.Parameters["@C_CLIENTE"].Value = WC_Cliente;
                 cmd.Parameters["@C_T_SOCIEDAD"].Value = Convert.ToInt32(comboT_SOCIEDAD.SelectedValue);
                 cmd.Parameters["@NOMBRE_FANTASIA"].Value = textBox3.Text.Trim();
                 DateTime Fecha = Convert.ToDateTime(FechaINICIO.Text);
                 cmd.Parameters["@INICIO_ACTIVIDAD"].Value = Fecha;
-                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboInscripcion.SelectedValue);
+                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboIncripcion.SelectedValue);
                 cmd.Parameters["@INSCRIPCION"].Value = textBox2.Text.Trim();
+                cmd.Parameters["@C_SOCIEDAD_RPI"].Value = Convert.ToInt32(comboRPI.SelectedValue);
 
                 sqlConn.Close();
                 sqlConn.Open();
@@ -951,7 +953,7 @@ namespace ZalveNo.CapaGestion
                 DateTime Fecha = Convert.ToDateTime("1800-01-01");
                 SqlCommand cmd = new SqlCommand("UpdateClientes", sqlConn);
                 cmd.Parameters.Add("@C_CLIENTE", SqlDbType.Int).Value = this.WC_Cliente;
-                cmd.Parameters.Add("@APELLIDO", SqlDbType.NVarChar).Value = textBox1.Text.Trim().Replace("'", "''");
+                cmd.Parameters.Add("@APELLIDO", SqlDbType.NVarChar).Value = textBox1.Text.Trim();
                 cmd.Parameters.Add("@NOMBRES", SqlDbType.NVarChar).Value = "";
                 cmd.Parameters.Add("@FEC_NAC", SqlDbType.DateTime).Value = Fecha;
                 cmd.Parameters.Add("@SEXO", SqlDbType.NVarChar).Value = "M";
@@ -972,8 +974,8 @@ namespace ZalveNo.CapaGestion
                 cmd.Parameters.Add("@NOMBRES_CONYUGE", SqlDbType.NVarChar).Value = "";
                 cmd.Parameters.Add("@C_ESTADO_CIVIL", SqlDbType.Int).Value = 1;
                 cmd.Parameters.Add("@C_NUPCIAS", SqlDbType.Int).Value = 0;
-                cmd.Parameters.Add("@EMPRESA", SqlDbType.NVarChar).Value = textBox3.Text.Trim().Replace("'", "''");
-                cmd.Parameters.Add("@PREFIJO", SqlDbType.NVarChar).Value = textBox1.Text.Trim().Replace("'", "''");
+                cmd.Parameters.Add("@EMPRESA", SqlDbType.NVarChar).Value = textBox3.Text.Trim();
+                cmd.Parameters.Add("@PREFIJO", SqlDbType.NVarChar).Value = textBox1.Text.Trim();
 
                 cmd.Parameters.Add("@POLITICO", SqlDbType.Bit).Value = 0;
                 cmd.Parameters.Add("@SUJETO_OBLIGADO", SqlDbType.Bit).Value = 0;
@@ -1000,10 +1002,11 @@ namespace ZalveNo.CapaGestion
                 cmd.Parameters["@C_CLIENTE"].Value = WC_Cliente;
                 cmd.Parameters["@C_T_SOCIEDAD"].Value = comboT_SOCIEDAD.SelectedValue;
                 cmd.Parameters["@NOMBRE_FANTASIA"].Value = textBox3.Text.Trim();
-                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = comboInscripcion.SelectedValue;
+                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = comboIncripcion.SelectedValue;
                 // The start date is read from the picker's text, so its format must parse under
                 // the current culture.
-                Fecha = Convert.ToDateTime(FechaINICIO.Text);
+                if (FechaINICIO.Checked)
+                    Fecha = Convert.ToDateTime(FechaINICIO.Text);
                 cmd.Parameters["@INICIO_ACTIVIDAD"].Value = Fecha;
                 cmd.Parameters["@INSCRIPCION"].Value = textBox2.Text.Trim();
                 cmd.Parameters["@C_SOCIEDAD_RPI"].Value = comboRPI.SelectedValue;
@@ -1052,7 +1055,7 @@ namespace ZalveNo.CapaGestion
                     cmd.Parameters.Add("@NOMBRES", SqlDbType.NVarChar).Value = dtPartes.Rows[x].Cells["NOMBRES"].Value.ToString().Trim();
                     cmd.Parameters.Add("@SEXO", SqlDbType.NVarChar).Value = dtPartes.Rows[x].Cells["SEXO"].Value.ToString().Trim();
                     cmd.Parameters.Add("@C_CLIENTE_PARTE", SqlDbType.NVarChar).Value = dtPartes.Rows[x].Cells["C_CLIENTE_PARTE"].Value.ToString().Trim();
-                    cmd.Parameters.Add("@NOTA", SqlDbType.NVarChar).Value = dtPartes.Rows[x].Cells["TNOTAS"].Value.ToString().Trim().Replace("'", "''");
+                    cmd.Parameters.Add("@NOTA", SqlDbType.NVarChar).Value = dtPartes.Rows[x].Cells["TNOTAS"].Value.ToString().Trim();
 
                     sqlConn.Open();
                     cmd.CommandType = CommandType.StoredProcedure;
@@ -1271,6 +1274,7 @@ namespace ZalveNo.CapaGestion
                 MessageBox.Show("Debe ingresar una Parte previamente", "Advertencia");
                 return;
             }
+            WRenglonPartes = dtPartes.CurrentRow.Index;
             frmAmpliaTxt frm = new frmAmpliaTxt(TextoTxt, NombreTxt);
             frm.FormClosed += new FormClosedEventHandler(frmAmpliaTxt_FormClosed);
             frm.ShowDialog(this);
