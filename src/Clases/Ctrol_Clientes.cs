@@ -56,8 +56,9 @@ namespace ZalveNo.Clases
 
                             MessageBox.Show("Debe seleccionar la categoria cliente ya que hay un partes que continene el cliente seleccionado.");
 
-                            // Returning here leaves cn_Datos and cn_Datos1 open along with their
-                            // readers.
+                            // Both connections are closed before returning, which also closes
+                            // their readers.
+                            cn_Datos1.Close(); cn_Datos.Close();
                             return false;
 
                         }
@@ -82,6 +83,7 @@ namespace ZalveNo.Clases
                         {
                             MessageBox.Show("Debe seleccionar la categoria gestor ya que hay un acta que continene el gestor seleccionado");
 
+                            cn_Datos1.Close(); cn_Datos.Close();
                             return false;
                         }
 
@@ -98,6 +100,7 @@ namespace ZalveNo.Clases
                         if (dtrGrupo3.HasRows)
                         {
                             MessageBox.Show("Debe seleccionar la categoria gestor ya que hay un acta fotocopias que continene el gestor seleccionado");
+                            cn_Datos1.Close(); cn_Datos.Close();
                             return false;
                         }
 
@@ -115,6 +118,7 @@ namespace ZalveNo.Clases
                         if (dtrGrupo4.HasRows)
                         {
                             MessageBox.Show("Debe seleccionar la categoria gestor ya que hay un CERTIFICADO que continene el gestor seleccionado");
+                            cn_Datos1.Close(); cn_Datos.Close();
                             return false;
                         }
 
@@ -132,6 +136,7 @@ namespace ZalveNo.Clases
                         if (dtrGrupo5.HasRows)
                         {
                             MessageBox.Show("Debe seleccionar la categoria gestor ya que hay un trámite que continene el gestor seleccionado");
+                            cn_Datos1.Close(); cn_Datos.Close();
                             return false;
                         }
 
@@ -152,6 +157,7 @@ namespace ZalveNo.Clases
                         if (dtrGrupo6.HasRows)
                         {
                             MessageBox.Show("Debe seleccionar la categoria intermediario ya que hay un asunto que continene el gestor seleccionado");
+                            cn_Datos1.Close(); cn_Datos.Close();
                             return false;
                         }
 
