@@ -35,29 +35,35 @@ namespace ZalveNo.Clases
 
 
             var wordApp = new Microsoft.Office.Interop.Word.Application(); //MICROSOFT WORD
-			var wDoc = new Document();			
+			Document wDoc = null;
 			var aDocument = wordApp.Documents;
 			
 			object Nombrew = NombreW;
 			object oMissing = Missing.Value;
 
 
-            wDoc = aDocument.Open(ref Nombrew, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
-
-
-            wDoc.ExportAsFixedFormat(NombrePdf, WdExportFormat.wdExportFormatPDF, false, WdExportOptimizeFor.wdExportOptimizeForPrint, WdExportRange.wdExportAllDocument, 1, 1, WdExportItem.wdExportDocumentContent, false, true, WdExportCreateBookmarks.wdExportCreateNoBookmarks, true, true, false, ref oMissing);
-
-
-            if (wDoc != null)
+            try
             {
-                object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
-                wDoc.Close(ref saveChanges, ref oMissing, ref oMissing);
+                wDoc = aDocument.Open(ref Nombrew, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
+
+
+                wDoc.ExportAsFixedFormat(NombrePdf, WdExportFormat.wdExportFormatPDF, false, WdExportOptimizeFor.wdExportOptimizeForPrint, WdExportRange.wdExportAllDocument, 1, 1, WdExportItem.wdExportDocumentContent, false, true, WdExportCreateBookmarks.wdExportCreateNoBookmarks, true, true, false, ref oMissing);
+
+
             }
-
-            if (wordApp != null)
+            finally
             {
-                object doNotSaveChanges = false;
-                wordApp.Quit(ref doNotSaveChanges, ref oMissing, ref oMissing);
+                if (wDoc != null)
+                {
+                    object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+                    wDoc.Close(ref saveChanges, ref oMissing, ref oMissing);
+                }
+
+                if (wordApp != null)
+                {
+                    object doNotSaveChanges = false;
+                    wordApp.Quit(ref doNotSaveChanges, ref oMissing, ref oMissing);
+                }
             }
 
         }
