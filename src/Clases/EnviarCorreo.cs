@@ -84,65 +84,67 @@ namespace ZalveNo.Clases
             try
             {
 
-                SqlConnection WSql = new SqlConnection(Program.Variables.WBaseMG);
-
-                string vl_consulta = "select * from SERVER_INTERNET WHERE ID_SERVER = " + ID;
-                SqlDataReader VR = null;
-                WSql.Open();
-                SqlCommand Sql = new SqlCommand(vl_consulta, WSql);
-                Sql.ExecuteNonQuery();
-                VR = Sql.ExecuteReader();
-
-                if (!VR.HasRows)
+                using (SqlConnection WSql = new SqlConnection(Program.Variables.WBaseMG))
                 {
-                    MessageBox.Show("Servidor seleccionado inexistente");
-                    return false;
-                }
-                else
-                {
-                    VR.Read();
-                }
 
-                var eMail = Receptor;
-                var eAsunto = Asunto;
-                var eMensaje = Mensaje;
+                    string vl_consulta = "select * from SERVER_INTERNET WHERE ID_SERVER = " + ID;
+                    SqlDataReader VR = null;
+                    WSql.Open();
+                    SqlCommand Sql = new SqlCommand(vl_consulta, WSql);
+                    Sql.ExecuteNonQuery();
+                    VR = Sql.ExecuteReader();
 
-                var email = new System.Net.Mail.MailMessage();
-                email.To.Add(new System.Net.Mail.MailAddress(eMail));
-                email.From = new System.Net.Mail.MailAddress(VR["NOMBRE"].ToString());
-                email.Subject = eAsunto;
-                email.Body = eMensaje;
-                email.IsBodyHtml = false;
-
-                //Compruebo si se va a enviar algún archivo adjunto
-                if (Adjunto != "")
-                {
-                    var adjuntos = Adjunto.Split(',');
-                    foreach (var a in adjuntos)
+                    if (!VR.HasRows)
                     {
-
-                        if (File.Exists(a))
-                            email.Attachments.Add(new System.Net.Mail.Attachment(a));
+                        MessageBox.Show("Servidor seleccionado inexistente");
+                        return false;
                     }
+                    else
+                    {
+                        VR.Read();
+                    }
+
+                    var eMail = Receptor;
+                    var eAsunto = Asunto;
+                    var eMensaje = Mensaje;
+
+                    var email = new System.Net.Mail.MailMessage();
+                    email.To.Add(new System.Net.Mail.MailAddress(eMail));
+                    email.From = new System.Net.Mail.MailAddress(VR["NOMBRE"].ToString());
+                    email.Subject = eAsunto;
+                    email.Body = eMensaje;
+                    email.IsBodyHtml = false;
+
+                    //Compruebo si se va a enviar algún archivo adjunto
+                    if (Adjunto != "")
+                    {
+                        var adjuntos = Adjunto.Split(',');
+                        foreach (var a in adjuntos)
+                        {
+
+                            if (File.Exists(a))
+                                email.Attachments.Add(new System.Net.Mail.Attachment(a));
+                        }
+                    }
+
+                    System.Net.Mail.SmtpClient s = new System.Net.Mail.SmtpClient();
+
+                    s.Host = VR["SERVER"].ToString();
+                    s.Port = Convert.ToInt32(VR["PUERTO"].ToString());
+
+                    using (s)
+                    {
+                        s.Credentials = new System.Net.NetworkCredential(VR["NOMBRE"].ToString(),
+                            VR["PASSWORD"].ToString());
+                        //Habilitamos la conexion SSL
+                        s.EnableSsl = true;
+                        s.Send(email);
+                    }
+
+                    MessageBox.Show("Mensaje enviado");
+
+                    return true;
                 }
-
-                System.Net.Mail.SmtpClient s = new System.Net.Mail.SmtpClient();
-
-                s.Host = VR["SERVER"].ToString();
-                s.Port = Convert.ToInt32(VR["PUERTO"].ToString());
-
-                using (s)
-                {
-                    s.Credentials = new System.Net.NetworkCredential(VR["NOMBRE"].ToString(),
-                        VR["PASSWORD"].ToString());
-                    //Habilitamos la conexion SSL
-                    s.EnableSsl = true;
-                    s.Send(email);
-                }
-
-                MessageBox.Show("Mensaje enviado");
-
-                return true;
             }
             catch (Exception e)
             {
