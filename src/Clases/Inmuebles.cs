@@ -477,8 +477,8 @@ namespace ZalveNo.Clases
         /// Spells a number in words through Numalet.ToCardinal. The unit depends on Campo: m2 gives
         /// metros cuadrados, or decímetros cuadrados after metros when there are decimals; m gives
         /// metros or centímetros. A non-numeric integer part counts as 0. Decimals are spelled as
-        /// an integer, so 5,05 gives cinco metros cinco centímetros, because the leading zero is
-        /// dropped. Convert.ToInt32 throws above int range.
+        /// an integer of two digits, so 5,05 gives cinco metros cinco centímetros and 5,5 gives cinco
+        /// metros cincuenta centímetros. Convert.ToInt32 throws above int range.
         /// </summary>
         public static string Convierte_Numeros(string Enteros, string Coma, string Decimales, string Campo)
         {
@@ -516,7 +516,7 @@ namespace ZalveNo.Clases
                 if (wCampo.Contains(Busca))
                 {
                     Campo = Campo.Replace("m2", "");
-                    cn = cn + " " + Numalet.ToCardinal(Convert.ToInt32(Enteros)) + " metros " + Numalet.ToCardinal(Convert.ToInt32(Decimales)) + " decímetros cuadrados";
+                    cn = cn + " " + Numalet.ToCardinal(Convert.ToInt32(Enteros)) + " metros " + Numalet.ToCardinal(Convert.ToInt32(Decimales.PadRight(2, '0'))) + " decímetros cuadrados";
                 }
                 else
                 {
@@ -524,7 +524,7 @@ namespace ZalveNo.Clases
                     if (wCampo.Contains(Busca))
                     {
                         Campo = Campo.Replace("m", "");
-                        cn = cn + " " + Numalet.ToCardinal(Convert.ToInt32(Enteros)) + " metros " + Numalet.ToCardinal(Convert.ToInt32(Decimales)) + " centímetros";
+                        cn = cn + " " + Numalet.ToCardinal(Convert.ToInt32(Enteros)) + " metros " + Numalet.ToCardinal(Convert.ToInt32(Decimales.PadRight(2, '0'))) + " centímetros";
                     }
                     else
                     {
