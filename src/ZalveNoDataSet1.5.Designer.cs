@@ -368,7 +368,7 @@ namespace ZalveNo {
                 this.columnDIA5.MaxLength = 2;
                 this.columnMES5.MaxLength = 2;
                 this.columnAÑO5.MaxLength = 4;
-                this.columnNOMBRE_MATERNO5.AllowDBNull = false;
+                this.columnNOMBRE_MATERNO5.AllowDBNull = true;
                 this.columnNOMBRE_MATERNO5.MaxLength = 100;
                 this.columnAPELLIDO_MATERNO5.MaxLength = 100;
                 this.columnAPELLIDO_NOMBRES5.MaxLength = 100;
