@@ -365,7 +365,7 @@ namespace ZalveNo.CapaCertificacion
                     Comm.Parameters.Add("@TEXTO", SqlDbType.Text).Value = textCertifica.Text;
                     Comm.Parameters.Add("@C_LIBRO", SqlDbType.Int).Value = Convert.ToInt32(textLIBRO.Text);
                     Comm.Parameters.Add("@ACTA", SqlDbType.Int).Value = Convert.ToInt32(textACTA.Text);
-                    Comm.Parameters.Add("@REFERENCIA", SqlDbType.NVarChar).Value = textREFERENCIA.Text.Replace("'", "''");
+                    Comm.Parameters.Add("@REFERENCIA", SqlDbType.NVarChar).Value = textREFERENCIA.Text;
 
                     Comm.CommandType = CommandType.StoredProcedure;
                     Cons.Open();
@@ -454,7 +454,7 @@ namespace ZalveNo.CapaCertificacion
                 Comm.Parameters.Add("@TIPO", SqlDbType.NVarChar).Value = "F";
                 Comm.Parameters.Add("@C_TIPO", SqlDbType.Int).Value = WC_FOTOCOPIA;
                 Comm.Parameters.Add("@FECHA", SqlDbType.Date).Value = Convert.ToDateTime(FechaD.Text);
-                Comm.Parameters.Add("@IMPORTE", SqlDbType.Decimal).Value = Convert.ToDouble(textPago.Text.Replace(",", "."), CultureInfo.InvariantCulture);
+                Comm.Parameters.Add("@IMPORTE", SqlDbType.Decimal).Value = Convert.ToDouble(textPago.Text.Replace(".", "").Replace(",", "."), CultureInfo.InvariantCulture);
                 Comm.Parameters.Add("@C_CONCEPTO_FACTURACION", SqlDbType.NVarChar).Value = "COBRANZA";
                 Comm.CommandType = CommandType.StoredProcedure;
                 Cons.Open();
