@@ -763,14 +763,14 @@ namespace ZalveNo.CapaCertificacion
 
         private void MVer_Click(object sender, EventArgs e)
         {
-            // The file pattern is R<registry>L<book>A<acta>F<folio>*, which matches the names used
-            // for the record's scanned images under ImagenesActas next to the executable.
+            // The file patterns are R<registry>L<book>A<acta>F<folio> and the same with -<n>, the
+            // names used for the record's scanned images under ImagenesActas next to the executable.
             String Archivo =  "R" + WC_REGISTRO + "L" + WC_LIBRO + "A" + Convert.ToInt32(textBox2.Text) +
-                              "F" + Convert.ToInt32(textBox3.Text) + "*";
+                              "F" + Convert.ToInt32(textBox3.Text);
             OpenFileDialog theDialog = new OpenFileDialog();
             theDialog.InitialDirectory = Path.GetDirectoryName(Application.ExecutablePath) +
                                          "\\ImagenesActas\\";
-            theDialog.Filter = "Files (*.*)|" + Archivo + ".*";
+            theDialog.Filter = "Files (*.*)|" + Archivo + ".*;" + Archivo + "-*.*";
             theDialog.FilterIndex = 4;
             theDialog.Title = "Selección de imágenes";
             try

@@ -3,13 +3,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ZalveNo.CapaCertificacion
 {
     /// <summary>
     /// Documentos escaneados de un libro: por acta, los archivos de ImagenesActas
-    /// (R{registro}L{libro}A{acta}F{folio}*, como los graba frmCertificadoL) y las imágenes de
+    /// (R{registro}L{libro}A{acta}F{folio} y F{folio}-{n}, como los graba frmCertificadoL) y las imágenes de
     /// documento enlazadas en CERTIFICADOS_IMAGENES. Doble clic en un archivo lo abre.
     /// </summary>
     public partial class frmReporteLibro : Form
@@ -45,7 +46,8 @@ namespace ZalveNo.CapaCertificacion
         private string[] Archivos_Acta(object WActa, object WFolio)
         {
             if (!Directory.Exists(WCarpeta)) return new string[0];
-            return Directory.GetFiles(WCarpeta, "R" + WC_REGISTRO + "L" + WC_LIBRO + "A" + Convert.ToInt32(WActa) + "F" + Convert.ToInt32(WFolio) + "*");
+            string WPatron = "R" + WC_REGISTRO + "L" + WC_LIBRO + "A" + Convert.ToInt32(WActa) + "F" + Convert.ToInt32(WFolio);
+            return Directory.GetFiles(WCarpeta, WPatron + ".*").Concat(Directory.GetFiles(WCarpeta, WPatron + "-*")).ToArray();
         }
 
         private DataTable Imagenes_Acta(object WC_ACTA)
