@@ -157,6 +157,7 @@ namespace ZalveNo.Tests
         {
             Acta(1, new DateTime(2024, 3, 10));
             Acta(3, new DateTime(2024, 3, 20));
+            Acta(4, new DateTime(2024, 3, 30));
             var frm = Abrir(() => new frmCertificadoL(1, 0, 1, 1));
             foreach (var (fecha, mensaje) in new[] { (new DateTime(2024, 3, 5), "Acta anterior"), (new DateTime(2024, 3, 25), "Acta posterior") })
             {

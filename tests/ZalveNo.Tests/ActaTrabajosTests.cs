@@ -145,7 +145,8 @@ namespace ZalveNo.Tests
         {
             string dir = Directory.CreateDirectory(Path.Combine(Exe, "ImagenesActas")).FullName;
             foreach (var f in Directory.GetFiles(dir, "R1L1A7F7*")) File.Delete(f);
-            using (var b = new System.Drawing.Bitmap(6, 4)) b.Save(Path.Combine(dir, "R1L1A7F7.Jpeg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            using (var b = new System.Drawing.Bitmap(6, 4))
+                foreach (var folio in new[] { "F7", "F70" }) b.Save(Path.Combine(dir, "R1L1A7" + folio + ".Jpeg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             var frm = Acta();
             object[] lista = null;
             Ui.Responder(f => { if (f is frmImagnesCert) { lista = C<ListBox>(f, "listBox1").Items.Cast<object>().ToArray(); f.Close(); } else Ui.Cerrar(f); });

@@ -123,23 +123,29 @@ namespace ZalveNo.Tests
         public void SociedadConParteYDireccionSeGrabaYMuestraElMapa()
         {
             Responder("CALLE 7", "LOPEZ");
+            Entorno.Sql("INSERT INTO T_SOCIEDADES_RPI (C_SOCIEDAD_RPI, DESCRIPCION) VALUES (2, 'IGJ')");
             var frm = Abrir(() => new frmSociedades(0, "", 1));
             Ui.Ejecutar(() =>
             {
-                C<TextBox>(frm, "textBox1").Text = "ACME SA";
+                C<TextBox>(frm, "textBox1").Text = "O'HARA SA";
                 C<TextBox>(frm, "textBox3").Text = "ACME";
+                C<ComboBox>(frm, "comboIncripcion").SelectedValue = 2;
+                C<ComboBox>(frm, "comboRPI").SelectedValue = 2;
                 Invocar(frm, "Direcciones_Click");
                 Invocar(frm, "Partes_Click");
             });
             Ui.Click(frm, "Confirmar");
 
-            int c = Cliente("ACME SA");
+            int c = Cliente("O'HARA SA");
+            foreach (var columna in new[] { "C_PROVINCIA_INSCRIPCION", "C_SOCIEDAD_RPI" })
+                Assert.Equal(2, Convert.ToInt32(Entorno.Escalar("SELECT " + columna + " FROM CLIENTES_SOCIEDAD WHERE C_CLIENTE = @C", ("@C", c))));
             Assert.Equal("LOPEZ", Entorno.Escalar("SELECT APELLIDO FROM CLIENTES_PARTES WHERE C_CLIENTE = @C", ("@C", c)));
             Assert.Equal("CALLE 7", Entorno.Escalar("SELECT CALLE_N_DEP FROM CLIENTES_DIRECCION WHERE C_CLIENTE = @C", ("@C", c)));
 
             var leido = Abrir(() => new frmSociedades(c, "", 1));
             Ui.Ejecutar(() =>
             {
+                Assert.Equal(2, Convert.ToInt32(C<ComboBox>(leido, "comboIncripcion").SelectedValue));
                 var dt = C<DataGridView>(leido, "dtDireccion");
                 Invocar(leido, "dtDireccion_CellClick", new DataGridViewCellEventArgs(dt.Columns["GoogleMaps"].Index, 0));
                 var mapa = (frmGoogleMaps)Application.OpenForms["frmGoogleMaps"];

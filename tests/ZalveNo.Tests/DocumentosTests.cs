@@ -87,6 +87,13 @@ namespace ZalveNo.Tests
             Assert.Equal(0, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM DOCUMENTOS WHERE C_ASUNTO = 42")));
             Assert.Equal(1, Ui.Ejecutar(() => lista.Items.Count));
             Ui.Ejecutar(() => frm.Close());
+
+            // A case of another jurisdiction lists its attached documents too.
+            Entorno.Sql("INSERT INTO ASUNTOS (C_ASUNTO, NUMERO, FECHA, C_JURISDICCION) VALUES (43, 38, '2008-05-10', 2)");
+            Entorno.Sql("INSERT INTO ASUNTOS_DOCUMENTOS_VARIOS (DESCRIPCION, C_ASUNTO, PATH) VALUES ('Nota', 43, 'nota.txt')");
+            frm = Ui.Ejecutar(() => { var f = new frmBDocumentos(43); f.Show(); return f; });
+            Assert.Equal("Nota", Ui.Ejecutar(() => Ui.Campo<ListView>(frm, "LV1").Items.Cast<ListViewItem>().Single().SubItems[2].Text));
+            Ui.Ejecutar(() => frm.Close());
         }
     }
 }
