@@ -25,7 +25,7 @@ namespace ZalveNo.CapaGestion
             this.label8 = new System.Windows.Forms.Label();
             this.textBox2 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.comboIncripcion = new System.Windows.Forms.ComboBox();
+            this.comboProvinciaInscripcion = new System.Windows.Forms.ComboBox();
             this.label7 = new System.Windows.Forms.Label();
             this.PAgregar = new System.Windows.Forms.PictureBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -180,20 +180,20 @@ namespace ZalveNo.CapaGestion
             this.label2.TabIndex = 80;
             this.label2.Text = "Inscripta en";
             // 
-            // comboIncripcion
+            // comboProvinciaInscripcion
             // 
-            this.comboIncripcion.BackColor = System.Drawing.SystemColors.Window;
-            this.comboIncripcion.DisplayMember = "C_NACIONALIDAD";
-            this.comboIncripcion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboIncripcion.FormattingEnabled = true;
-            this.comboIncripcion.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.comboIncripcion.ItemHeight = 13;
-            this.comboIncripcion.Location = new System.Drawing.Point(5, 193);
-            this.comboIncripcion.Name = "comboIncripcion";
-            this.comboIncripcion.Size = new System.Drawing.Size(263, 21);
-            this.comboIncripcion.TabIndex = 7;
-            this.comboIncripcion.ValueMember = "C_NACIONALIDAD";
-            this.comboIncripcion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboIncripcion_KeyDown);
+            this.comboProvinciaInscripcion.BackColor = System.Drawing.SystemColors.Window;
+            this.comboProvinciaInscripcion.DisplayMember = "C_NACIONALIDAD";
+            this.comboProvinciaInscripcion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboProvinciaInscripcion.FormattingEnabled = true;
+            this.comboProvinciaInscripcion.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.comboProvinciaInscripcion.ItemHeight = 13;
+            this.comboProvinciaInscripcion.Location = new System.Drawing.Point(5, 193);
+            this.comboProvinciaInscripcion.Name = "comboProvinciaInscripcion";
+            this.comboProvinciaInscripcion.Size = new System.Drawing.Size(263, 21);
+            this.comboProvinciaInscripcion.TabIndex = 7;
+            this.comboProvinciaInscripcion.ValueMember = "C_NACIONALIDAD";
+            this.comboProvinciaInscripcion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comboProvinciaInscripcion_KeyDown);
             // 
             // label7
             // 
@@ -874,7 +874,7 @@ namespace ZalveNo.CapaGestion
             this.splitContainer1.Panel2.Controls.Add(this.textBox1);
             this.splitContainer1.Panel2.Controls.Add(this.label2);
             this.splitContainer1.Panel2.Controls.Add(this.textBox3);
-            this.splitContainer1.Panel2.Controls.Add(this.comboIncripcion);
+            this.splitContainer1.Panel2.Controls.Add(this.comboProvinciaInscripcion);
             this.splitContainer1.Panel2.Controls.Add(this.label1);
             this.splitContainer1.Panel2.Controls.Add(this.label7);
             this.splitContainer1.Panel2.Controls.Add(this.label4);
@@ -1330,7 +1330,7 @@ namespace ZalveNo.CapaGestion
         private System.Windows.Forms.Label label5;
         public System.Windows.Forms.ComboBox comboT_SOCIEDAD;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox comboIncripcion;
+        private System.Windows.Forms.ComboBox comboProvinciaInscripcion;
         protected System.Windows.Forms.DataGridView dtPartes;
         private System.Windows.Forms.PictureBox Partes;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;

@@ -71,11 +71,11 @@ namespace ZalveNo.CapaGestion
         {
             // Makes the add button square, sized to the height of a combo, so it fits beside
             // whichever combo currently has focus.
-            PAgregar.Height = PAgregar.Width = comboIncripcion.Height;
+            PAgregar.Height = PAgregar.Width = comboProvinciaInscripcion.Height;
 
             // Cargo Combo Inscripcion
-            Varias.Cargo_Combo(comboIncripcion, "select C_PROVINCIA AS C_ID, DESCRIPCION from PROVINCIAS ORDER BY DESCRIPCION", "PROVINCIAS");
-            comboIncripcion.SelectedValue = 1;
+            Varias.Cargo_Combo(comboProvinciaInscripcion, "select C_PROVINCIA AS C_ID, DESCRIPCION from PROVINCIAS ORDER BY DESCRIPCION", "PROVINCIAS");
+            comboProvinciaInscripcion.SelectedValue = 1;
 
             // Cargo Combo Nacionalidad
             Varias.Cargo_Combo(comboNacionalidad, "select C_NACIONALIDAD AS C_ID, DESCRIPCION from T_NACIONALIDAD ORDER BY DESCRIPCION", "NACIONALIDAD");
@@ -474,7 +474,7 @@ namespace ZalveNo.CapaGestion
                     comboT_SOCIEDAD.SelectedValue = Convert.ToInt32(reader["C_T_SOCIEDAD"].ToString());
                     comboRPI.SelectedValue = Convert.ToInt32(reader["C_SOCIEDAD_RPI"].ToString());
 
-                    comboIncripcion.SelectedValue = Convert.ToInt32(reader["C_PROVINCIA_INSCRIPCION"].ToString());
+                    comboProvinciaInscripcion.SelectedValue = Convert.ToInt32(reader["C_PROVINCIA_INSCRIPCION"].ToString());
                     textBox3.Text = reader["NOMBRE_FANTASIA"].ToString();
                     textBox2.Text = reader["INSCRIPCION"].ToString();
                     // A stored start date in year 1900 or earlier means the date was not given. In
@@ -510,7 +510,7 @@ namespace ZalveNo.CapaGestion
                     cmd.Parameters["@NOMBRE_FANTASIA"].Value = textBox3.Text.Trim();
                     DateTime Fecha = Convert.ToDateTime(FechaINICIO.Text);
                     cmd.Parameters["@INICIO_ACTIVIDAD"].Value = Fecha;
-                    cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboIncripcion.SelectedValue);
+                    cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboProvinciaInscripcion.SelectedValue);
                     cmd.Parameters["@INSCRIPCION"].Value = textBox2.Text.Trim();
                     cmd.Parameters["@C_SOCIEDAD_RPI"].Value = Convert.ToInt32(comboRPI.SelectedValue);
 
@@ -862,7 +862,7 @@ namespace ZalveNo.CapaGestion
                 cmd.Parameters["@NOMBRE_FANTASIA"].Value = textBox3.Text.Trim();
                 DateTime Fecha = Convert.ToDateTime(FechaINICIO.Text);
                 cmd.Parameters["@INICIO_ACTIVIDAD"].Value = Fecha;
-                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboIncripcion.SelectedValue);
+                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = Convert.ToInt32(comboProvinciaInscripcion.SelectedValue);
                 cmd.Parameters["@INSCRIPCION"].Value = textBox2.Text.Trim();
                 cmd.Parameters["@C_SOCIEDAD_RPI"].Value = Convert.ToInt32(comboRPI.SelectedValue);
 
@@ -1002,7 +1002,7 @@ namespace ZalveNo.CapaGestion
                 cmd.Parameters["@C_CLIENTE"].Value = WC_Cliente;
                 cmd.Parameters["@C_T_SOCIEDAD"].Value = comboT_SOCIEDAD.SelectedValue;
                 cmd.Parameters["@NOMBRE_FANTASIA"].Value = textBox3.Text.Trim();
-                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = comboIncripcion.SelectedValue;
+                cmd.Parameters["@C_PROVINCIA_INSCRIPCION"].Value = comboProvinciaInscripcion.SelectedValue;
                 // The start date is read from the picker's text, so its format must parse under
                 // the current culture.
                 if (FechaINICIO.Checked)
@@ -1917,7 +1917,7 @@ namespace ZalveNo.CapaGestion
             }
         }
 
-        private void comboIncripcion_KeyDown(object sender, KeyEventArgs e)
+        private void comboProvinciaInscripcion_KeyDown(object sender, KeyEventArgs e)
         {
             if (Keys.Return == e.KeyCode)
             {

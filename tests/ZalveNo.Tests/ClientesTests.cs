@@ -129,7 +129,7 @@ namespace ZalveNo.Tests
             {
                 C<TextBox>(frm, "textBox1").Text = "O'HARA SA";
                 C<TextBox>(frm, "textBox3").Text = "ACME";
-                C<ComboBox>(frm, "comboIncripcion").SelectedValue = 2;
+                C<ComboBox>(frm, "comboProvinciaInscripcion").SelectedValue = 2;
                 C<ComboBox>(frm, "comboRPI").SelectedValue = 2;
                 Invocar(frm, "Direcciones_Click");
                 Invocar(frm, "Partes_Click");
@@ -145,7 +145,7 @@ namespace ZalveNo.Tests
             var leido = Abrir(() => new frmSociedades(c, "", 1));
             Ui.Ejecutar(() =>
             {
-                Assert.Equal(2, Convert.ToInt32(C<ComboBox>(leido, "comboIncripcion").SelectedValue));
+                Assert.Equal(2, Convert.ToInt32(C<ComboBox>(leido, "comboProvinciaInscripcion").SelectedValue));
                 var dt = C<DataGridView>(leido, "dtDireccion");
                 Invocar(leido, "dtDireccion_CellClick", new DataGridViewCellEventArgs(dt.Columns["GoogleMaps"].Index, 0));
                 var mapa = (frmGoogleMaps)Application.OpenForms["frmGoogleMaps"];
