@@ -70,19 +70,27 @@ namespace ZalveNo.Tests
         {
             Program.Variables.WVersion_Certificado = 5;
             Entorno.Sql("INSERT INTO T_CERTIFICADOS (C_TIPO, TIPO, DESCRIPCION, C_VERSION_CERTIFICADO, TEXTO_PROGRAMA, TEXTO_PROGRAMA1, TEXTO_PROGRAMA2) VALUES (4, 'C', 'Firma', 5, 'CERTIFICO que los requirente# firmaro& ante mi', '', '')");
-            var frm = Abrir(() =>
+            DataGridView partes = null;
+            frmCertificado Abrir_Con(params string[] apellidos) => Abrir(() =>
             {
-                var partes = new DataGridView { AllowUserToAddRows = false };
+                partes = new DataGridView { AllowUserToAddRows = false };
                 foreach (var c in new[] { "APELLIDO", "NOMBRES", "TIPO", "LEYENDA", "TIPO_C_V" }) partes.Columns.Add(c, c);
-                partes.Rows.Add("GOMEZ", "ANA", "", "", "1");
-                partes.Rows.Add("DIAZ", "LUIS", "", "", "1");
+                foreach (var a in apellidos) partes.Rows.Add(a, a == "" ? "" : "ANA", "", "", a == "" ? "2" : "1");
                 return new frmCertificado("A", 4, "", "", "", partes, 0, 1, 1, 1, 1, 0, "", "");
             });
+            var frm = Abrir_Con("GOMEZ", "DIAZ");
             Assert.Equal("CERTIFICO que los requirentes firmaron ante mi", Ui.Ejecutar(() => C<TextBox>(frm, "textBox1").Text));
             Ui.Click(frm, "Confirmar");
             var campos = Program.Variables.WArray.Split('♫');
             Assert.Equal(new[] { "A", "4", "Firma", "CERTIFICO que los requirentes firmaron ante mi" }, new[] { campos[0], campos[1], campos[2], campos[3] });
             Assert.Equal("0, 1", campos[5]);
+
+            // A party without a name has no requester row; the named one keeps its own code and row.
+            frm = Abrir_Con("", "GOMEZ");
+            Assert.Equal("CERTIFICO que los requirente firmaro ante mi", Ui.Ejecutar(() => C<TextBox>(frm, "textBox1").Text));
+            Ui.Click(frm, "Confirmar");
+            Assert.Equal("1", Program.Variables.WArray.Split('♫')[5]);
+            Assert.Equal("2", Ui.Ejecutar(() => partes.Rows[0].Cells["TIPO_C_V"].Value.ToString()));
         }
 
         [Fact]
