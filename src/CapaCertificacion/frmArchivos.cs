@@ -1549,9 +1549,9 @@ namespace ZalveNo.CapaCertificacion
                     WSql = "SELECT T_CERTIFICADOS.C_TIPO AS C_ID, T_CERTIFICADOS.DESCRIPCION + ' - ' + T_VERSION_CERTIFICACION.DESCRIPCION  AS DESCR from T_CERTIFICADOS, T_VERSION_CERTIFICACION WHERE  T_VERSION_CERTIFICACION.C_TIPO = 1 AND T_CERTIFICADOS.C_VERSION_CERTIFICADO = T_VERSION_CERTIFICACION.C_VERSION AND TIPO <> 'V' ORDER BY T_CERTIFICADOS.DESCRIPCION,T_VERSION_CERTIFICACION.DESCRIPCION";
                     break;
                 case "T_CERTIFICADOS_VEHICULOS":
-                    // Lists only TIPO 'V' rows, in the same "type - version" format that
-                    // Cargo_Texto splits.
-                    WSql = "SELECT T_CERTIFICADOS.C_TIPO AS C_ID, T_CERTIFICADOS.DESCRIPCION + ' - ' + T_VERSION_CERTIFICACION.DESCRIPCION  AS DESCR from T_CERTIFICADOS, T_VERSION_CERTIFICACION  WHERE  T_VERSION_CERTIFICACION.C_TIPO = 1 AND T_CERTIFICADOS.C_VERSION_CERTIFICADO = T_VERSION_CERTIFICACION.C_VERSION AND TIPO = 'V' ORDER BY T_CERTIFICADOS.DESCRIPCION,T_VERSION_CERTIFICACION.DESCRIPCION";
+                    // Lists only TIPO 'V' rows of the versions with C_TIPO = 2, the ones the model
+                    // combo offers, in the same "type - version" format that Cargo_Texto splits.
+                    WSql = "SELECT T_CERTIFICADOS.C_TIPO AS C_ID, T_CERTIFICADOS.DESCRIPCION + ' - ' + T_VERSION_CERTIFICACION.DESCRIPCION  AS DESCR from T_CERTIFICADOS, T_VERSION_CERTIFICACION  WHERE  T_VERSION_CERTIFICACION.C_TIPO = 2 AND T_CERTIFICADOS.C_VERSION_CERTIFICADO = T_VERSION_CERTIFICACION.C_VERSION AND TIPO = 'V' ORDER BY T_CERTIFICADOS.DESCRIPCION,T_VERSION_CERTIFICACION.DESCRIPCION";
                     break;
                 case "T_SOCIEDADES":
                     WSql = "SELECT C_T_SOCIEDAD AS C_ID, DESCRIPCION AS DESCR, DESCRIPCION_CORTA AS DESCR_CORTA, DESC_UIF from T_SOCIEDADES WHERE C_T_SOCIEDAD > 0 ORDER BY DESCRIPCION";
@@ -1720,7 +1720,7 @@ namespace ZalveNo.CapaCertificacion
                         if (Clases.Varias.Permiso(Program.Variables.WC_Usuario, 32)) Modificar.Visible = true;
                         break;
                     case "T_IMAGENES":
-                        if (Clases.Varias.Permiso(Program.Variables.WC_Usuario, 74)) Baja.Visible = true;
+                        if (Clases.Varias.Permiso(Program.Variables.WC_Usuario, 60)) Baja.Visible = true;
                         if (Clases.Varias.Permiso(Program.Variables.WC_Usuario, 61)) Modificar.Visible = true;
                         break;
                     case "T_CERTIFICADOS":
@@ -1779,6 +1779,7 @@ namespace ZalveNo.CapaCertificacion
             textBox1.Text = "";
             textBox1.Enabled = true;
             textDesc2.Text = "";
+            textDesc2.Enabled = true;
             textDesc3.Text = "";
         
             Panel1.Text = Alta.Text;
@@ -1912,11 +1913,12 @@ namespace ZalveNo.CapaCertificacion
                             break;
                         case "T_CERTIFICADOS":
                             // Each row of this grid shows "description - version", built by
-                            // Cargo_Descripcion, and the first "-" splits it. For "Compraventa -
-                            // Modelo A" the dash is at 12. Substring(0, 11) gives "Compraventa"
-                            // without the space before the dash. The version name starts at 12 + 2
-                            // = 14, which skips the dash and the space after it.
-                            Int32 WPos = dtDesc.Rows[WRow].Cells["DESCRIPCION"].Value.ToString().IndexOf("-", 0);
+                            // Cargo_Descripcion, and the last " - " splits it, so a dash inside the
+                            // description stays in it. For "Compraventa - Modelo A" the dash is at
+                            // 12. Substring(0, 11) gives "Compraventa" without the space before the
+                            // dash. The version name starts at 12 + 2 = 14, which skips the dash and
+                            // the space after it.
+                            Int32 WPos = dtDesc.Rows[WRow].Cells["DESCRIPCION"].Value.ToString().LastIndexOf(" - ") + 1;
                             textBox1.Text = dtDesc.Rows[WRow].Cells["DESCRIPCION"].Value.ToString().Substring(0, WPos - 1);
                             // Selects each model in turn until its DESCRIPCION equals the version
                             // part of the grid text. If none matches, the last model stays
@@ -1931,9 +1933,9 @@ namespace ZalveNo.CapaCertificacion
                             if (WTipo != "A") comboModelo.Enabled = false; else comboModelo.Enabled = true;
                             break;
                         case "T_CERTIFICADOS_VEHICULOS":
-                            // Same split as for T_CERTIFICADOS: the text before " - " is the
+                            // Same split as for T_CERTIFICADOS: the text before the last " - " is the
                             // description and the text after it is the model name.
-                            WPos = dtDesc.Rows[WRow].Cells["DESCRIPCION"].Value.ToString().IndexOf("-", 0);
+                            WPos = dtDesc.Rows[WRow].Cells["DESCRIPCION"].Value.ToString().LastIndexOf(" - ") + 1;
                             textBox1.Text = dtDesc.Rows[WRow].Cells["DESCRIPCION"].Value.ToString().Substring(0, WPos - 1);
                             // Walks the models until one matches the version part of the grid
                             // text. If none matches, the last model stays selected.

@@ -40,8 +40,7 @@ namespace ZalveNo.Tests
         [Fact]
         public void AutorizacionSeAgregaNoSeBorraEnUsoYSeBorraLibre()
         {
-            Entorno.Sql("INSERT INTO USUARIOS (C_USUARIO, C_PERFIL, APYNOM) VALUES (1, 1, 'OPERADOR')");
-            foreach (int p in new[] { 114, 115, 116 }) Entorno.Sql("INSERT INTO PERMISOS (C_PERFIL, C_PROGRAMA) VALUES (1, @P)", ("@P", p));
+            Permisos(114, 115, 116);
             var frm = Abrir(() => new frmArchivos("T_AUTORIZACIONES"));
             Ui.Click(frm, "Alta");
             Ui.Ejecutar(() => C<TextBox>(frm, "textBox1").Text = "PODER ESPECIAL");
@@ -51,7 +50,7 @@ namespace ZalveNo.Tests
             Entorno.Sql("INSERT INTO ACTAS (C_ACTA, C_LIBRO, C_NOTARIO, ACTA, FOLIO, FECHA, C_AUTORIZACION) VALUES (5, 1, 1, 1, 1, '2024-03-05', @ID)", ("@ID", id));
             Action borrar = () =>
             {
-                Ui.Ejecutar(() => { var dt = C<DataGridView>(frm, "dtDesc"); dt.CurrentCell = dt.Rows[0].Cells["DESCRIPCION"]; });
+                Fila(frm, 0);
                 Ui.Click(frm, "Baja");
                 Ui.Click(frm, "Agregar");
             };
@@ -63,6 +62,89 @@ namespace ZalveNo.Tests
             borrar();
             Assert.Equal(0, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM T_AUTORIZACIONES")));
             Ui.Ejecutar(() => frm.Close());
+        }
+
+        static void Permisos(params int[] programas)
+        {
+            Entorno.Sql("INSERT INTO USUARIOS (C_USUARIO, C_PERFIL, APYNOM) VALUES (1, 1, 'OPERADOR')");
+            foreach (int p in programas) Entorno.Sql("INSERT INTO PERMISOS (C_PERFIL, C_PROGRAMA) VALUES (1, @P)", ("@P", p));
+        }
+
+        static void Fila(Form frm, int fila)
+        {
+            Ui.Ejecutar(() => { var dt = C<DataGridView>(frm, "dtDesc"); dt.CurrentCell = dt.Rows[fila].Cells["DESCRIPCION"]; });
+        }
+
+        [Fact]
+        public void TipoDeImagenSeBorraSoloConElPermisoDeBorrarTiposDeImagen()
+        {
+            Permisos(61, 62, 74);
+            var frm = Abrir(() => new frmArchivos("T_IMAGENES"));
+            Assert.False(Ui.Ejecutar(() => C<ToolStripButton>(frm, "Baja").Visible));
+            Ui.Ejecutar(() => frm.Close());
+
+            Entorno.Sql("INSERT INTO PERMISOS (C_PERFIL, C_PROGRAMA) VALUES (1, 60)");
+            frm = Abrir(() => new frmArchivos("T_IMAGENES"));
+            Assert.True(Ui.Ejecutar(() => C<ToolStripButton>(frm, "Baja").Visible));
+            Fila(frm, 0);
+            Ui.Click(frm, "Baja");
+            Ui.Click(frm, "Agregar");
+            Assert.Equal(0, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM T_IMAGENES")));
+            Ui.Ejecutar(() => frm.Close());
+        }
+
+        [Fact]
+        public void TipoDeSociedadLibreSeBorraYTrasCancelarUnaBajaSeAgregaOtro()
+        {
+            Permisos(94, 95, 96);
+            Entorno.Sql("INSERT INTO T_SOCIEDADES (C_T_SOCIEDAD, DESCRIPCION, DESCRIPCION_CORTA) VALUES (1, 'SOCIEDAD ANONIMA', 'SA'), (2, 'SOCIEDAD COLECTIVA', 'SC')");
+            var frm = Abrir(() => new frmArchivos("T_SOCIEDADES"));
+            Fila(frm, 0);
+            Ui.Click(frm, "Baja");
+            Ui.Click(frm, "Cancelar");
+            Ui.Click(frm, "Alta");
+            Ui.Ejecutar(() =>
+            {
+                C<TextBox>(frm, "textBox1").Text = "SOCIEDAD DE RESPONSABILIDAD LIMITADA";
+                Assert.True(C<TextBox>(frm, "textDesc2").Enabled);
+                C<TextBox>(frm, "textDesc2").Text = "SRL";
+            });
+            Ui.Click(frm, "Agregar");
+            Assert.Equal("SRL", Entorno.Escalar("SELECT DESCRIPCION_CORTA FROM T_SOCIEDADES WHERE DESCRIPCION = 'SOCIEDAD DE RESPONSABILIDAD LIMITADA'"));
+
+            Fila(frm, 1);   // SOCIEDAD COLECTIVA, which no company has
+            Ui.Click(frm, "Baja");
+            Ui.Click(frm, "Agregar");
+            Assert.Equal(0, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM T_SOCIEDADES WHERE C_T_SOCIEDAD = 2")));
+            Ui.Ejecutar(() => frm.Close());
+        }
+
+        [Fact]
+        public void TiposDeCertificadoConGuionYDeVehiculosSeListanConSuModelo()
+        {
+            Permisos(52, 53, 54, 59);
+            Entorno.Sql("INSERT INTO NOTARIOS (C_NOTARIO, C_REGISTRO, PREFIJO, C_VERSION_CERTIFICADO) VALUES (1, 1, 'ESC. PEREZ', 1)");
+            Entorno.Sql("INSERT INTO T_VERSION_CERTIFICACION (C_VERSION, C_TIPO, DESCRIPCION) VALUES (1, 1, 'Modelo A'), (1, 2, 'Modelo automotor')");
+            Entorno.Sql("INSERT INTO T_CERTIFICADOS (C_TIPO, TIPO, DESCRIPCION, C_VERSION_CERTIFICADO) VALUES (1, 'C', 'Compra-venta', 1)");
+            var frm = Abrir(() => new frmArchivos("T_CERTIFICADOS"));
+            Fila(frm, 0);
+            Ui.Click(frm, "Modificar");
+            Ui.Ejecutar(() =>
+            {
+                Assert.Equal("Compra-venta", C<TextBox>(frm, "textBox1").Text);
+                Assert.Equal("Modelo A", C<ComboBox>(frm, "comboModelo").Text);
+                frm.Close();
+            });
+
+            frm = Abrir(() => new frmArchivos("T_CERTIFICADOS_VEHICULOS"));
+            Ui.Click(frm, "Alta");
+            Ui.Ejecutar(() => { C<TextBox>(frm, "textBox1").Text = "Transferencia"; C<ComboBox>(frm, "comboModelo").SelectedIndex = 0; });
+            Ui.Click(frm, "Agregar");
+            Ui.Ejecutar(() =>
+            {
+                Assert.Equal("Transferencia - Modelo automotor", C<DataGridView>(frm, "dtDesc").Rows[0].Cells["DESCRIPCION"].Value);
+                frm.Close();
+            });
         }
 
         [Fact]
