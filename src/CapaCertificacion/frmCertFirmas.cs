@@ -40,13 +40,13 @@ namespace ZalveNo.CapaCertificacion
 
                 SqlConnection Cons = new SqlConnection(Program.Variables.WBaseMG);
                 SqlDataReader resul = null;
-                string SQL = "SELECT MAX(C_LIBRO)  AS LIBRO FROM LIBROS WHERE C_REGISTRO = @C_REGISTRO";
+                string SQL = "SELECT ISNULL(MAX(C_LIBRO), 0)  AS LIBRO FROM LIBROS WHERE C_REGISTRO = @C_REGISTRO";
                 SqlCommand Comm = new SqlCommand(SQL, Cons);
                 Comm.Parameters.AddWithValue("@C_REGISTRO", WC_REGISTRO);
                 Cons.Open();
                 resul = Comm.ExecuteReader();
                 // MAX always returns one row, so HasRows is true even when the registry has no
-                // books; the book is then an empty string and the else branch is never taken.
+                // books; ISNULL then gives book 0 and the else branch is never taken.
                 if (resul.HasRows)
                 {
                     resul.Read();
@@ -605,9 +605,8 @@ namespace ZalveNo.CapaCertificacion
                 {
                     Cons.Close();
                     // When the agent has no tariff, the self-managed tariff (C_GESTOR = 0) is used
-                    // instead. This query has no ORDER BY, so which row is read first when several
-                    // are in force is up to the server.
-                    SQL = "select * from VALORES_CERTIFICACION WHERE C_GESTOR = 0 AND C_REGISTRO = @C_REGISTRO AND FECHA_VIGENCIA <= @FECHA";
+                    // instead, the latest one in force as above.
+                    SQL = "select * from VALORES_CERTIFICACION WHERE C_GESTOR = 0 AND C_REGISTRO = @C_REGISTRO AND FECHA_VIGENCIA <= @FECHA ORDER BY FECHA_VIGENCIA DESC";
                     Comm = new SqlCommand(SQL, Cons);
                     Comm.Parameters.AddWithValue("@C_REGISTRO", WC_REGISTRO);
                     Comm.Parameters.AddWithValue("@FECHA", Convert.ToDateTime(FechaD.Text).ToString("yyyyMMdd"));

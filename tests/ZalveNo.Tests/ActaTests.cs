@@ -228,6 +228,10 @@ namespace ZalveNo.Tests
             Assert.Equal(11.5m, Convert.ToDecimal(fot["VALOR_A_COBRAR"]));
             Assert.Equal(Convert.ToInt32(fot["C_FOTOCOPIA"]), Convert.ToInt32(Entorno.Escalar("SELECT C_FOTOCOPIA FROM CERTIFICADOS_F_FOTOCOPIAS WHERE F_FOTOCOPIA = 501")));
             Assert.Equal(5m, Convert.ToDecimal(Entorno.Escalar("SELECT IMPORTE FROM MOVIMIENTOS_MONETARIOS WHERE TIPO = 'F'")));
+
+            // A registry without books starts at book 0.
+            frm = Abrir(() => new frmCertFirmas("2", 0));
+            Ui.Ejecutar(() => { Assert.Equal("0", C<TextBox>(frm, "textLIBRO").Text); frm.Close(); });
         }
     }
 }

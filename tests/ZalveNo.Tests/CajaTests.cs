@@ -135,6 +135,14 @@ namespace ZalveNo.Tests
 
             var foto = Abrir(() => new frmCertFirmas("1", 5));
             Ui.Ejecutar(() => { Assert.Equal("14,50", Ui.Campo<Label>(foto, "LTotal").Text); foto.Close(); });
+
+            // An agent without a tariff of his own gets the latest self-managed one in force.
+            Entorno.Sql("INSERT INTO CLIENTES (C_CLIENTE, APELLIDO, NOMBRES) VALUES (9, 'GESTORIA', 'SUR')");
+            Entorno.Sql("INSERT INTO CLIENTES_CATEGORIAS (C_CLIENTE, C_CATEGORIA) VALUES (9, 2)");
+            Entorno.Sql("INSERT INTO VALORES_CERTIFICACION (C_REGISTRO, C_GESTOR, FECHA_VIGENCIA, CERTIFICACION_FOTOCOPIAS, CANT_MINIMA_FOTOCOPIAS, VALOR_HOJA) VALUES (1, 0, @f, 20, 4, 1.5)", ("@f", DateTime.Today));
+            Entorno.Sql("INSERT INTO FOTOCOPIAS (C_FOTOCOPIA, C_REGISTRO, C_LIBRO, ACTA, FECHA, CANTIDAD_HOJAS, C_GESTOR, VALOR_A_COBRAR) VALUES (6, 1, 1, 4, @f, 7, 9, 0)", ("@f", DateTime.Today));
+            foto = Abrir(() => new frmCertFirmas("1", 6));
+            Ui.Ejecutar(() => { Assert.Equal("24,50", Ui.Campo<Label>(foto, "LTotal").Text); foto.Close(); });
         }
 
         [Fact]
