@@ -474,13 +474,14 @@ namespace ZalveNo.CapaCertificacion
                 driver.Navigate().GoToUrl("https://sso.colescba.org.ar/cas/login?service=http%3A%2F%2Fwww.colescba.org.ar%2Fwww%2Fj_spring_cas_security_check");
                 string WClave = "";
                 string WUsuario = "";
-                // The portal user and password come from the notary's web-credential row with key
-                // 'CEPBA'. If there is none, the login proceeds with empty fields after the
+                // The portal user and password come from the act's notary's web-credential row with
+                // key 'CEPBA'. If there is none, the login proceeds with empty fields after the
                 // message.
-                string Ssql = "SELECT USUARIO, CLAVE from NOTARIOS_CLAVES_WEB, ASUNTOS WHERE NOTARIOS_CLAVES_WEB.C_NOTARIO = ASUNTOS.C_NOTARIO AND C_CLAVE_WEB = 'CEPBA'";
+                string Ssql = "SELECT USUARIO, CLAVE from NOTARIOS_CLAVES_WEB WHERE C_NOTARIO = @C_NOTARIO AND C_CLAVE_WEB = 'CEPBA'";
 
                 SqlConnection conn = new SqlConnection(Program.Variables.WBaseMG);
                 SqlCommand myCommand = new SqlCommand(Ssql, conn);
+                myCommand.Parameters.AddWithValue("@C_NOTARIO", comboNotario.SelectedValue ?? DBNull.Value);
                 SqlDataReader myReader = null;
                 conn.Open();
                 myReader = myCommand.ExecuteReader();

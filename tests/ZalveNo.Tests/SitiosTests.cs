@@ -30,8 +30,9 @@ namespace ZalveNo.Tests
             Entorno.Sql("INSERT INTO ACTAS (C_ACTA, C_LIBRO, C_NOTARIO, ACTA, FOLIO, FECHA, FECHA_EXPEDICION, C_GESTOR, VALOR_A_COBRAR, REFERENCIA) VALUES (7, 1, 1, 7, 7, '2024-03-10', '2024-03-10', 0, 250, '')");
             Entorno.Sql("INSERT INTO ACTAS_PARTES (C_ACTA, C_PARTE, SEXO, APELLIDO, NOMBRES, C_NACIONALIDAD, NACIONALIDAD, DIRECCION, C_DOCUMENTO, TDOCUMENTO, NDOCUMENTO, LETRA_EJEMPLAR, INCISO, TIPO, LEYENDA, C_ESTADO_CIVIL, FEC_NAC, TIPO_C_V) " +
                 "VALUES (7, 1, 'Femenino', 'GOMEZ', 'ANA', 1, 'Argentina', 'CALLE 7 123', 96, 'DNI', '20.111.222', 'A', 'A', '', '', 1, '1980-05-02', 2)");
-            Entorno.Sql("INSERT INTO ASUNTOS (C_ASUNTO, C_NOTARIO) VALUES (1, 1)");
-            Entorno.Sql("INSERT INTO NOTARIOS_CLAVES_WEB (C_NOTARIO, C_CLAVE_WEB, USUARIO, CLAVE) VALUES (1, 'CEPBA', 'escribano', 'secreta')");
+            // Another notary of the office has matters and credentials of his own.
+            Entorno.Sql("INSERT INTO ASUNTOS (C_ASUNTO, C_NOTARIO) VALUES (1, 2), (2, 1)");
+            Entorno.Sql("INSERT INTO NOTARIOS_CLAVES_WEB (C_NOTARIO, C_CLAVE_WEB, USUARIO, CLAVE) VALUES (2, 'CEPBA', 'adscripto', 'otra'), (1, 'CEPBA', 'escribano', 'secreta')");
             sitios = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(Entorno.Raiz, "stubs", "Sitios", "bin", "Debug", "net10.0", "Sitios.dll") + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
             sitios.OutputDataReceived += (s, e) => { if (e.Data != null) lock (recibidos) recibidos.Add(e.Data); };
