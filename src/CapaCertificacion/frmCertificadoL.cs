@@ -144,6 +144,7 @@ namespace ZalveNo.CapaCertificacion
                     r.Height = alto;
                 }
             }
+            MyConnection.Close();
         }
 
         private void Cargo_Ultimo()
