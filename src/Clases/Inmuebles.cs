@@ -529,10 +529,12 @@ namespace ZalveNo.Clases
                     else
                     {
                         // Enteros was already forced to be numeric above, so this branch always
-                        // adds the integer. The decimal part is dropped when the token has no
-                        // unit.
+                        // adds the integer. Without a unit the decimals follow "coma" as written,
+                        // each leading zero as "cero": 5,05 gives cinco coma cero cinco.
+                        string Ceros = "";
+                        for (int i = 0; i < Decimales.Length - 1 && Decimales[i] == '0'; i++) Ceros = Ceros + "cero ";
                         if (Varias.EsNumero(Enteros))
-                            cn = cn + " " + Numalet.ToCardinal(Convert.ToInt32(Enteros));
+                            cn = cn + " " + Numalet.ToCardinal(Convert.ToInt32(Enteros)) + " coma " + Ceros + Numalet.ToCardinal(Convert.ToInt32(Decimales));
                     }
                 }
             }

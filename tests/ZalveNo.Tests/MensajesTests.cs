@@ -120,6 +120,7 @@ namespace ZalveNo.Tests
             Entorno.BaseNueva();
             Assert.Equal(" ciento veinticinco metros cincuenta centímetros", Inmuebles.Convierte_Numeros("125", ",", "50", "125,50m"));
             Assert.Equal(" cinco metros cincuenta decímetros cuadrados", Inmuebles.Convierte_Numeros("5", ",", "5", "5,5m2"));
+            Assert.Equal(" doce coma cero cinco", Inmuebles.Convierte_Numeros("12", ",", "05", "12,05"));
             Entorno.Sql("INSERT INTO DICCIONARIO (CLAVE, PALABRA, NUMERO) VALUES ('Sup.', 'superficie', 0)");
             string texto = Ui.Ejecutar(() =>
             {
